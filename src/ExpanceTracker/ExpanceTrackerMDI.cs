@@ -177,7 +177,10 @@ namespace ExpanceTracker
         /// </summary>
         private void ExpanceTrackerMDI_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            // Under Mono, Application.Exit raises these events again and does not guard against
+            // being called from them, so the closing that Exit started is not repeated.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         private void allReportToolStripMenuItem_Click(object sender, EventArgs e)
@@ -229,7 +232,7 @@ namespace ExpanceTracker
                 AppCommand.StartApp(false);
                 if (result == "Success")
                 {
-                    MessageBox.Show("Backup Successfully done");
+                    MessageBox.Show("Restore Successfully done");
                 }
                 else
                 {
@@ -420,7 +423,8 @@ namespace ExpanceTracker
         }
         private void ExpanceTrackerMDI_FormClosed(object sender, FormClosedEventArgs e)
         {
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         private void gPSSubscriptionToolStripMenuItem_Click(object sender, EventArgs e)

@@ -287,7 +287,7 @@ namespace ExpenseTracker
                     Email = txtEmail.Text,
                     UserId = txtUserId.Text,
                     PasswordHash = PasswordHelper.HashPasword(txtPassword.Text, out byte[] passwordSalt),
-                    PasswordSalt = Convert.ToHexString(passwordSalt),
+                    PasswordSalt = BitConverter.ToString(passwordSalt).Replace("-", ""),
                     InvoicePrefix = "",
                     State = cmboState.Text,
                     City = txtCity.Text,

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Syncfusion.PdfViewer.Base;
 using System;
 using System.Windows.Forms;
 

@@ -63,7 +63,7 @@ namespace ExpenseTracker
                 Byte[] saltInByte;
                 var newPasswordHash = Utility.PasswordHelper.HashPasword(txtNewPassword.Text, out saltInByte);
                 // The salt is stored as hex next to the hash, e.g. bytes 0x0A 0xFF become "0AFF".
-                _settingService.UpdatePassword(setting.FirstOrDefault().Id, newPasswordHash, Convert.ToHexString(saltInByte), ExpanceTracker.Login.appUserData.UserId);
+                _settingService.UpdatePassword(setting.FirstOrDefault().Id, newPasswordHash, BitConverter.ToString(saltInByte).Replace("-", ""), ExpanceTracker.Login.appUserData.UserId);
 
                 MessageBox.Show("Password changed successfully ");
             }

@@ -231,11 +231,11 @@ namespace ExpenseTracker
                 // January gives 2025 and April gives 2024.
                 if (monthIndex >= 1 && monthIndex < 3)
                 {
-                    year = Convert.ToInt32(cmbFinacialYear.Text.Split("-")[1]);
+                    year = Convert.ToInt32(cmbFinacialYear.Text.Split('-')[1]);
                 }
                 else
                 {
-                    year = Convert.ToInt32(cmbFinacialYear.Text.Split("-")[0]);
+                    year = Convert.ToInt32(cmbFinacialYear.Text.Split('-')[0]);
                 }
                 // DaysInMonth accounts for leap years, for example February 2024 gives 29 days.
                 // monthIndex must be 1 to 12 here, because 0 is rejected.

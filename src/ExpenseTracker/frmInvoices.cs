@@ -1627,7 +1627,7 @@ namespace ExpenseTracker
                 if (_appConfigurationSetting != null)
                 {
                     string pdfPath = System.IO.Path.Combine(directoryPath, "Invoice.Pdf");
-                    var s = InvoiceHelper.CreateInvoice(invoice,_appConfigurationSetting, pdfPath) ;
+                    InvoiceHelper.CreateInvoice(invoice,_appConfigurationSetting, pdfPath) ;
                     frmPdfViewer frmPdfViewer = new frmPdfViewer();
                     frmPdfViewer.PdfPath = pdfPath;
                     frmPdfViewer.Show();

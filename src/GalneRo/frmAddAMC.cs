@@ -523,7 +523,7 @@ namespace GalneRo
                 // The customer is looked up by name and mobile together and created when absent.
                 // This happens before the dates are checked, so a row later rejected for its dates
                 // can still add a customer.
-                CustomerOrSupplier Customer = _customerOrSupplierService.GetCustomerOrSupplierByName(reminderDetailsUpload.CustomerName, reminderDetailsUpload.CustomerMobile);
+                CustomerOrSupplier Customer = _customerOrSupplierService.GetCustomerOrSupplierByFilter(" Name='" + reminderDetailsUpload.CustomerName.Replace("'", "''") + "' and Mobile='" + reminderDetailsUpload.CustomerMobile.Replace("'", "''") + "'")?.FirstOrDefault();
                 int Customerid = 0;
                 //not exist in customer list
                 if (Customer == null)
@@ -533,15 +533,13 @@ namespace GalneRo
                         Name = reminderDetailsUpload.CustomerName,
                         Mobile = reminderDetailsUpload.CustomerMobile,
                         Email = "",
-                        Address = "",
-                        State = "",
-                        Phone = "",
-                        Pincode = "",
-                        Type = "Customer",
-                        ContactPerson = "",
+                        BillingFlatOrBuiling = "",
+                        BillingState = "",
+                        BillingPinCode = "",
+                        CustomerType = "Customer",
                     };
-                    _customerOrSupplierService.AddCustomerOrSupplier(CustomerOrSupplier);
-                    List<CustomerOrSupplier> loadCustomerOrSuppliers = _customerOrSupplierService.LoadCustomerOrSupplier();
+                    _customerOrSupplierService.AddCustomer(CustomerOrSupplier);
+                    List<CustomerOrSupplier> loadCustomerOrSuppliers = _customerOrSupplierService.GetCustomerOrSupplier();
                     int customerOrSupplierId = 0;
                     if (loadCustomerOrSuppliers != null && loadCustomerOrSuppliers.Count > 0)
                     {

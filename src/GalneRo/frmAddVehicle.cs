@@ -1,4 +1,4 @@
-using ExpanceTracker.Login;
+using static ExpanceTracker.Login;
 using ExpanceTracker.Models;
 using ExpanceTracker.Services;
 using ExpanceTracker.Utility;

@@ -138,7 +138,7 @@ partial class frmAppUser
             if (txtPassword.Text != defaultPassword)
             {
                 _passhash = PasswordHelper.HashPasword(txtPassword.Text, out var salt);
-                _passsalt = Convert.ToHexString(salt);
+                _passsalt = BitConverter.ToString(salt).Replace("-", "");
             }
 
             _appUserService.UpdateAppUserService(new AppUser()
@@ -222,7 +222,7 @@ partial class frmAppUser
             {
                 UserId = txtUserId.Text,
                 PasswordHash = passHash,
-                PasswordSalt = Convert.ToHexString(passSalt),
+                PasswordSalt = BitConverter.ToString(passSalt).Replace("-", ""),
                 IsAdmin = chkIsAdmin.Checked,
                 CreatedBy = ExpanceTracker.Login.appUserData.UserId,
                 UpdatedBy = ExpanceTracker.Login.appUserData.UserId

@@ -1,4 +1,4 @@
-using ExpanceTracker.Login;
+using static ExpanceTracker.Login;
 using ExpanceTracker.Utility;
 using GalneRo.Models;
 using GalneRo.Services;

@@ -526,5 +526,51 @@ namespace GalneRo
         {
             cmboSearchFilter.Text = "Total Vehicles";
         }
+
+        private void btnDeleteSelected_Click(object sender, EventArgs e)
+        {
+            if (!_appUserAccess.Delete)
+            {
+                MessageBox.Show($"You don't have permission to delete this record");
+                return;
+            }
+            List<int> installationIds = new List<int>();
+            for (int i = 0; i < grdVehicleList.Rows.Count; i++)
+            {
+                // Convert.ToBoolean turns an unset checkbox cell (null) into false.
+                if (Convert.ToBoolean(grdVehicleList.Rows[i].Cells["GrdColIsChecked"].Value))
+                {
+                    installationIds.Add(Convert.ToInt32(grdVehicleList.Rows[i].Cells["grdColId"].Value));
+                }
+            }
+            if (installationIds.Count > 0)
+            {
+                if (MessageBox.Show($"Do you want to delete selected ({installationIds.Count}) Vehicle?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+                {
+                    // As in the single delete, each installation goes with its renewal history.
+                    foreach (int installationId in installationIds)
+                    {
+                        _installationDetailsServices.DeleteInstallationDetails(installationId);
+                        _enewalHistoryServices.RenewalHistoryDeleteByInstallationId(installationId);
+                    }
+                    this.SearchDataChangeEvent();
+                    this.LoadStats();
+                    // Unticking raises chkChecked_CheckedChanged, which clears the reloaded rows.
+                    chkChecked.Checked = false;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Ticks or unticks only the rows currently in the grid, so the filter or search limits
+        /// what Delete Selected removes.
+        /// </summary>
+        private void chkChecked_CheckedChanged(object sender, EventArgs e)
+        {
+            for (int i = 0; i < grdVehicleList.Rows.Count; i++)
+            {
+                grdVehicleList.Rows[i].Cells["GrdColIsChecked"].Value = chkChecked.Checked;
+            }
+        }
     }
 }

@@ -1,8 +1,11 @@
 using ExpenseTracker.Models;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Shapes;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.MigraDoc.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.Rendering;
+using PdfSharpCore.Utils;
+using SixLabors.ImageSharp.PixelFormats;
 
 namespace ExpanceTracker.Utility
 {
@@ -30,6 +33,8 @@ namespace ExpanceTracker.Utility
             string TableFontName = "Verdana";
             int TableFontSize = 7;
             Document document = new();
+            // MigraDocCore loads images through this ImageSharp-based source; set it once.
+            ImageSource.ImageSourceImpl ??= new ImageSharpImageSource<Rgba32>();
 
             document.Info.Title = invoice.InvoiceType;
             document.Info.Subject = invoice.InvoiceType;
@@ -103,9 +108,9 @@ namespace ExpanceTracker.Utility
             // Any existing file with the same name is overwritten.
             File.WriteAllBytes(filePath, Convert.FromBase64String(appConfigurationSetting.Logo));
 
-            // AddImage keeps only the path. The file is read when the document is rendered, so it
-            // must still exist when RenderDocument runs below.
-            var img = paragraph.AddImage(filePath);
+            // ImageSource.FromFile reads and closes the file here (MigraDocCore keeps the decoded
+            // image, not the path), so the copy is not held open afterwards.
+            var img = paragraph.AddImage(ImageSource.FromFile(filePath));
             img.LockAspectRatio = true;
 
             img.Height = Unit.FromInch(1);
@@ -210,7 +215,7 @@ namespace ExpanceTracker.Utility
                 // SignatureFileName's own name, overwriting any existing file.
                 filePath1 = Path.Combine(filePath1, Path.GetFileName(appConfigurationSetting.SignatureFileName));
                 File.WriteAllBytes(filePath1, Convert.FromBase64String(appConfigurationSetting.Signature));
-                var img1 = Sign.AddImage(filePath1);
+                var img1 = Sign.AddImage(ImageSource.FromFile(filePath1));
                 img1.LockAspectRatio = true;
 
                 img1.Height = Unit.FromInch(1);

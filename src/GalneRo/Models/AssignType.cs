@@ -1,0 +1,9 @@
+namespace GalneRo.Models
+{
+    public enum AssignType
+    {
+        Invoice,
+        CashMemo,
+        SelfAssetController
+    }
+}

@@ -1,0 +1,203 @@
+using System.Collections.Concurrent;
+using System.IO;
+using System.Reflection;
+using ExpanceTracker;
+using ExpanceTracker.Utility;
+using ExpenseTracker.Models;
+using ExpenseTracker.Services;
+using ExpenseTracker.Utility;
+using GalneRo.Models;
+
+namespace ExpanceTracker.Tests
+{
+    /// <summary>
+    /// Runs test bodies on one long-lived STA thread, as a Windows Forms program runs, and answers
+    /// the message boxes and file dialogs that the forms open.
+    /// </summary>
+    public static class Ui
+    {
+        private static readonly BlockingCollection<Action> Queue = new BlockingCollection<Action>();
+        private static readonly Queue<object> Answers = new Queue<object>();
+
+        /// <summary>The texts of the message boxes shown during the current Run.</summary>
+        public static List<string> Messages { get; } = new List<string>();
+
+        static Ui()
+        {
+            var thread = new Thread(() =>
+            {
+                foreach (var action in Queue.GetConsumingEnumerable())
+                {
+                    action();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        /// <summary>
+        /// Queues answers, in order, for the next dialogs: a path string for a file or folder dialog
+        /// (null cancels it), a DialogResult for a message box (default OK/Yes), or an Action&lt;Form&gt;
+        /// that handles the next other modal form.
+        /// </summary>
+        public static void Answer(params object[] answers)
+        {
+            foreach (var answer in answers)
+            {
+                Answers.Enqueue(answer);
+            }
+        }
+
+        public static void Run(Action body)
+        {
+            Exception error = null;
+            var done = new ManualResetEventSlim();
+            Queue.Add(() =>
+            {
+                Messages.Clear();
+                Answers.Clear();
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => AnswerOpenDialogs();
+                timer.Start();
+                try
+                {
+                    body();
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+                finally
+                {
+                    timer.Stop();
+                    foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        form.Dispose();
+                    }
+                    done.Set();
+                }
+            });
+            done.Wait();
+            if (error != null)
+            {
+                throw new Exception(error.Message, error);
+            }
+        }
+
+        private static readonly HashSet<Form> Handled = new HashSet<Form>();
+
+        private static void AnswerOpenDialogs()
+        {
+            foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!form.Visible || !form.Modal || Handled.Contains(form))
+                {
+                    continue;
+                }
+                Handled.Add(form);
+                var type = form.GetType();
+                if (type.Name == "MessageBoxForm")
+                {
+                    Messages.Add((string)type.GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                    var buttons = (MessageBoxButtons)type.GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                    var answer = Answers.Count > 0 && Answers.Peek() is DialogResult ? (DialogResult)Answers.Dequeue()
+                        : buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
+                    form.DialogResult = answer;
+                }
+                else if (type.Name == "DialogForm")
+                {
+                    var owner = type.GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                    var path = Answers.Count > 0 ? Answers.Dequeue() as string : null;
+                    if (owner is FileDialog fileDialog && path != null)
+                    {
+                        fileDialog.FileName = path;
+                    }
+                    else if (owner is FolderBrowserDialog folderDialog && path != null)
+                    {
+                        folderDialog.SelectedPath = path;
+                    }
+                    form.DialogResult = path == null ? DialogResult.Cancel : DialogResult.OK;
+                }
+                else if (Answers.Count > 0 && Answers.Peek() is Action<Form>)
+                {
+                    ((Action<Form>)Answers.Dequeue())(form);
+                }
+            }
+        }
+
+        /// <summary>A control of the form by its designer name.</summary>
+        public static T Find<T>(this Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Calls a form's private event handler, as its control would.</summary>
+        public static void Raise(this Control form, string handler, EventArgs args = null)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Invoke(form, new object[] { form, args ?? EventArgs.Empty });
+        }
+    }
+
+    /// <summary>
+    /// A fresh database per test, with the company profile of the owner "admin" (password
+    /// "pass1234") saved and logged in, as after first setup and login.
+    /// </summary>
+    public static class App
+    {
+        public const string Owner = "admin";
+        public const string Password = "pass1234";
+
+        public static string NewDatabase()
+        {
+            var path = Path.Combine(Path.GetTempPath(), "et-test-" + Guid.NewGuid().ToString("N") + ".db");
+            SqlLiteHelper.DatabasePath = path;
+            Login.appUserData = null;
+            Login.appUserAccessDatas = new List<AppUserAccess>();
+            LicenseInfo.LoadLicense();
+            return path;
+        }
+
+        public static AppConfigurationSetting NewCompany()
+        {
+            NewDatabase();
+            var service = new AppConfigurationSettingService();
+            var setting = new AppConfigurationSetting
+            {
+                CompanyNameOrBussinesName = "Acme Traders",
+                IsGSTNumberAvailable = true,
+                GSTNumber = "27ABCDE1234F1Z5",
+                MobileNo = "9876543210",
+                Email = "acme@example.com",
+                UserId = Owner,
+                PasswordHash = PasswordHelper.HashPasword(Password, out var salt),
+                PasswordSalt = BitConverter.ToString(salt).Replace("-", ""),
+                State = "Maharashtra",
+                City = "Pune",
+                PinCode = "411001",
+                Address = "1 Main Road",
+                BankDetails = new List<BankDetails> { new BankDetails { BankName = "State Bank", BankBranchAddress = "Pune", AccountHolder = "Acme", AccountNumber = "1234567890", AccountType = "Current", IFSC = "SBIN0000001" } },
+                FileUploadLocation = Path.GetTempPath(),
+                CreatedBy = Owner,
+                UpdatedBy = Owner
+            };
+            service.AddAppConfiguration(setting);
+            Login.appUserData = service.Login(Owner, Password, out var access);
+            Login.appUserAccessDatas = access;
+            return service.getSettings().Single();
+        }
+    }
+}
+
+namespace ExpanceTracker.Tests
+{
+    public static class Reflect
+    {
+        /// <summary>A private field of an object, such as a form's designer control.</summary>
+        public static T Get<T>(this object target, string field)
+        {
+            return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+    }
+}
