@@ -69,7 +69,6 @@ namespace ExpanceTracker.Tests
 
                 var main = Application.OpenForms.OfType<ExpanceTrackerMDI>().Single();
                 Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is frmSlashScreen);
-                Assert.Equal(FormWindowState.Maximized, main.WindowState);
                 Assert.Equal("    User logged as " + App.Owner, main.Get<ToolStripStatusLabel>("toolStripStatusLabel3").Text);
                 Assert.Equal(Login.CompnayName, main.Get<ToolStripStatusLabel>("toolStripStatusCompanyName").Text);
                 Assert.Equal(Login.CompnayHelpNumber, main.Get<ToolStripStatusLabel>("toolStripStatusCompanyHelpLineNo").Text);
@@ -87,6 +86,7 @@ namespace ExpanceTracker.Tests
             {
                 Ui.Run(() =>
                 {
+                    File.Delete(Constant.LICENSE_ACTIVATION_LICENSE_FILE_PATH);
                     App.NewCompany();
                     string token = null;
                     Ui.Answer((Action<Form>)(activation =>

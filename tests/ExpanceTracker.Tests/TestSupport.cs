@@ -37,8 +37,8 @@ namespace ExpanceTracker.Tests
         }
 
         /// <summary>
-        /// Queues answers, in order, for the next dialogs: a path string for a file or folder dialog
-        /// (null cancels it), a DialogResult for a message box (default OK/Yes), or an Action&lt;Form&gt;
+        /// Queues answers, in order, for the next dialogs: a path string for a file dialog (null
+        /// cancels it), a DialogResult for a message box (default OK/Yes), or an Action&lt;Form&gt;
         /// that handles the next other modal form.
         /// </summary>
         public static void Answer(params object[] answers)
@@ -75,6 +75,9 @@ namespace ExpanceTracker.Tests
                     {
                         form.Dispose();
                     }
+                    // Takes up a quit message that Application.Exit left, which would end the next
+                    // test's first modal loop at once.
+                    Application.DoEvents();
                     done.Set();
                 }
             });
@@ -109,19 +112,22 @@ namespace ExpanceTracker.Tests
                 {
                     var owner = type.GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                     var path = Answers.Count > 0 ? Answers.Dequeue() as string : null;
-                    if (owner is FileDialog fileDialog && path != null)
+                    if (owner is FileDialog && path != null)
                     {
-                        fileDialog.FileName = path;
+                        // Mono's file dialog takes the name from its box when its Open/Save button is clicked.
+                        owner.Get<ComboBox>("fileNameComboBox").Text = path;
+                        owner.Get<Button>("openSaveButton").PerformClick();
                     }
-                    else if (owner is FolderBrowserDialog folderDialog && path != null)
+                    else
                     {
-                        folderDialog.SelectedPath = path;
+                        form.DialogResult = DialogResult.Cancel;
                     }
-                    form.DialogResult = path == null ? DialogResult.Cancel : DialogResult.OK;
                 }
                 else if (Answers.Count > 0 && Answers.Peek() is Action<Form>)
                 {
-                    ((Action<Form>)Answers.Dequeue())(form);
+                    // Run after this tick, so the timer goes on answering what the handler opens.
+                    var handler = (Action<Form>)Answers.Dequeue();
+                    form.BeginInvoke((Action)(() => handler(form)));
                 }
             }
         }
@@ -197,7 +203,15 @@ namespace ExpanceTracker.Tests
         /// <summary>A private field of an object, such as a form's designer control.</summary>
         public static T Get<T>(this object target, string field)
         {
-            return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+            for (var type = target.GetType(); type != null; type = type.BaseType)
+            {
+                var info = type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (info != null)
+                {
+                    return (T)info.GetValue(target);
+                }
+            }
+            throw new MissingFieldException(target.GetType().Name, field);
         }
     }
 }
