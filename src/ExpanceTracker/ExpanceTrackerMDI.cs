@@ -317,13 +317,15 @@ namespace ExpanceTracker
         }
 
         /// <summary>
-        /// Matches rows case-insensitively on the menu captions shown to the user, so renaming a
-        /// caption in the designer silently breaks the mapping to stored access rows.
+        /// Each no-access row hides only the entry it names, matched case-insensitively on the menu
+        /// captions shown to the user, so renaming a caption in the designer silently breaks the
+        /// mapping to stored access rows.
         /// </summary>
         private void DisableNowAllowedMenu(string MainMenu, ToolStripMenuItem SubMenu)
         {
             foreach (var item in getALlUserwithNoAccess())
             {
+                if (MainMenu.ToLower() != item.MainMenu.ToLower() || SubMenu.Text.ToLower() != item.SubMenu.ToLower()) continue;
                 if (MainMenu.ToLower() == item.MainMenu.ToLower() && SubMenu.Text.ToLower() == item.SubMenu.ToLower())
                 {
                     SubMenu.Visible = false;

@@ -115,7 +115,7 @@ namespace ExpanceTracker.Utility
 
         public static bool IsValidNumber(this string number)
         {
-            return decimal.TryParse(number, NumberStyles.Number, CultureInfo.InvariantCulture, out _);
+            return string.IsNullOrWhiteSpace(number) || decimal.TryParse(number, NumberStyles.Number, CultureInfo.InvariantCulture, out _);
         }
 
         /// <summary>
