@@ -150,7 +150,7 @@ namespace ExpenseTracker
                 chkInfinite.Checked = inv.isInfinite;
                 txtPaidAmount.Text = inv.PaidAMount.ToString();
                 txtPaidAmount.Enabled = true;
-                var invoiceGrandTotal = _invoiceGrandTotalService.GetInvoiceGrandTotalsByInvoiceId(_invoiceNumber);
+                var invoiceGrandTotal = _invoiceGrandTotalService.GetInvoiceGrandTotalsByInvoiceId(_fromInvoiceId);
                 if (invoiceGrandTotal != null && invoiceGrandTotal.Count > 0)
                 {
                     var invoiceTemp = invoiceGrandTotal.Where(x => x.DiscountType != "NA");
@@ -1086,8 +1086,9 @@ namespace ExpenseTracker
                     BindGrid();
                     BindGrandTotal(GetStateStutus());
                     // This refreshes availability for the product currently selected in the
-                    // combos, not necessarily the deleted line's product.
-                    displayAvailableItem(invoice.Unit); 
+                    // combos, not necessarily the deleted line's product. A service has none.
+                    if (CmboProductOrServiceType.Text == "Product")
+                        displayAvailableItem(invoice.Unit); 
                 }
             }
         }
@@ -1427,8 +1428,8 @@ namespace ExpenseTracker
                     invoice.SerialNumLable = string.Empty;
                     _invoiceService.AddInvoice(invoice);
                     // The new record's Id is read back as the latest invoice of this type in the
-                    // invoice date's financial year. Payments, lines and summary rows below are
-                    // attached to that Id.
+                    // invoice date's financial year. Lines and summary rows below are attached to
+                    // that Id; the payment, like all payments, to the type and number.
                     var invoiceData = _invoiceService.getLastInvoice(cmboType.Text, _invoiceService.GetCurrentFinacialYear(invoice.InvoiceDate));
                     // A payment record is written whenever the status is not "Unpaid". That
                     // includes "Paid", "Partial Paid" and the empty status left by an overpayment.
@@ -1440,7 +1441,7 @@ namespace ExpenseTracker
                             PaymentRecieveDate = dtpInvoiceDate.Value,
                             PaymentMode = invoice.PaymentMode,
                             PaymentAmount = invoice.PaidAMount,
-                            InvoiceNumber = invoiceData.Id,
+                            InvoiceNumber = invoice.InvoiceNumber,
                             InvoiceType = invoice.InvoiceType,
                             CreatedBy= Login.appUserData.UserId,
                             UpdatedBy= Login.appUserData.UserId
