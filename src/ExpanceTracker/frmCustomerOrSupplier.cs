@@ -823,10 +823,9 @@ namespace ExpanceTracker
             sfd.RestoreDirectory = true;
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                // The source path is relative, so it resolves against the process working
-                // directory. The chosen file is overwritten. The import checks uploaded headers
-                // against this same template.
-                System.IO.File.Copy(@"Data\Template\Customer.xlsx", sfd.FileName, true);
+                // The template lies beside the program. The chosen file is overwritten. The import
+                // checks uploaded headers against this same template.
+                System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Template", "Customer.xlsx"), sfd.FileName, true);
             }
         }
 
@@ -1024,7 +1023,7 @@ namespace ExpanceTracker
                     AppCommand.StartApp(true);
                     // To validate the excel format
                     bool isGoodFormat = true;
-                    List<string> templateColumn = ExcelHelper.getAllColumn(@"Data\Template\Customer.xlsx");
+                    List<string> templateColumn = ExcelHelper.getAllColumn(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Template", "Customer.xlsx"));
                     List<string> dataColumn = ExcelHelper.getAllColumn(fileDialog.FileName);
 
                     // Every template header must appear in the uploaded file; order and extra

@@ -31,30 +31,33 @@ namespace ExpenseTracker
             // Only the designer columns are shown; the rows are the full records, so a choice
             // carries every billing, shipping and GST field.
             grdCustomerList.AutoGenerateColumns = false;
-            BindGrid();
+            BindGrid("Name", "");
             txtSearchByName.Select();
         }
 
         /// <summary>
-        /// Both boxes apply together, matched anywhere in the name or mobile; empty boxes list
-        /// everyone.
+        /// Lists the records whose column key contains value; an empty value lists everyone.
         /// </summary>
-        private void BindGrid()
+        private void BindGrid(string key, string value)
         {
-            if (txtSearchByName.Text.Trim().Length == 0 && txtSearchByMobile.Text.Trim().Length == 0)
+            if (value.Trim().Length == 0)
             {
                 grdCustomerList.DataSource = _customerOrSupplierService.GetCustomerOrSupplier();
             }
             else
             {
-                grdCustomerList.DataSource = _customerOrSupplierService.SearchByNameAndMobile(txtSearchByName.Text, txtSearchByMobile.Text);
+                grdCustomerList.DataSource = _customerOrSupplierService.CustomerOrSupplierSearchByKeyAndValue(key, value);
             }
             lblCount.Text = "Total Record " + grdCustomerList.RowCount.ToString();
         }
 
+        /// <summary>
+        /// Each box searches its own column, as in frmProductSearch: the name box ignores the
+        /// mobile box and the other way round.
+        /// </summary>
         private void txtSearch_TextChanged(object sender, EventArgs e)
         {
-            BindGrid();
+            BindGrid(sender == txtSearchByMobile ? "Mobile" : "Name", ((TextBox)sender).Text);
         }
 
         /// <summary>

@@ -117,16 +117,6 @@ namespace ExpanceTracker.Services
         }
 
         /// <summary>
-        /// Records whose name and mobile contain the given texts (the picker's two search boxes);
-        /// a blank text does not restrict.
-        /// </summary>
-        public List<CustomerOrSupplier> SearchByNameAndMobile(string name, string mobile)
-        {
-            var query = SelectColumns + " where Name like @name escape '\\' and Mobile like @mobile escape '\\'" + OrderBy;
-            return GetCustomerOrSuppliers(query, new Dictionary<string, object> { { "@name", LikePattern(name) }, { "@mobile", LikePattern(mobile) } });
-        }
-
-        /// <summary>
         /// True when some record holds exactly value in column field. With isNumber the value is
         /// compared as a number (an unparsable value matches nothing).
         /// </summary>
