@@ -252,6 +252,12 @@ namespace GalneRo
 
                     // referred by id and name
                     KeyValuePair<int, string> selectedItem3 = new KeyValuePair<int, string>(installationDetails.ReferredBy, installationDetails.ReferredByName);
+                    // The referrer list holds only "--Select--" until a choice, so the stored
+                    // referrer is added to it before it is selected.
+                    if (installationDetails.ReferredBy != 0)
+                    {
+                        ((BindingSource)cmbRefferedBy.DataSource).Add(selectedItem3);
+                    }
                     if (cmboDeviceSupplier != null && cmbRefferedBy.Items.Count > 0)
                     {
                         cmbRefferedBy.SelectedItem = selectedItem3;
@@ -562,7 +568,7 @@ namespace GalneRo
             this.Close();
         }
         /// <summary>
-        /// Copies the bundled template, found by a path relative to the working directory.
+        /// Copies the bundled template from Data\Template beside the program.
         /// File.Copy without overwrite throws if the chosen file already exists.
         /// </summary>
         private void btnDownloadSample_Click(object sender, EventArgs e)
@@ -576,7 +582,7 @@ namespace GalneRo
             savefile.RestoreDirectory = true;
             if (savefile.ShowDialog() == DialogResult.OK)
             {
-                File.Copy(@"Data\Template\Vehicle.xlsx", savefile.FileName);
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Template", "Vehicle.xlsx"), savefile.FileName);
             }
         }
         /// <summary>
@@ -782,7 +788,7 @@ namespace GalneRo
                     // Every exit path below pairs this with StartApp(false).
                     AppCommand.StartApp(true);
                     bool isValidFile = true;
-                    List<string> _mainColumn = ExcelHelper.getAllColumn(@"Data\Template\Vehicle.xlsx");
+                    List<string> _mainColumn = ExcelHelper.getAllColumn(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Template", "Vehicle.xlsx"));
                     List<string> _uploadColumn = ExcelHelper.getAllColumn(openFileDialog.FileName);
                     // Every template column must appear in the upload. Extra columns and a
                     // different column order are accepted.

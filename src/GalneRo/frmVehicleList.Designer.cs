@@ -423,7 +423,6 @@ namespace GalneRo
             this.grdColInstalledByName});
             this.grdVehicleList.Location = new System.Drawing.Point(6, 30);
             this.grdVehicleList.Name = "grdVehicleList";
-            this.grdVehicleList.ReadOnly = true;
             this.grdVehicleList.RowHeadersWidth = 62;
             this.grdVehicleList.Size = new System.Drawing.Size(1781, 489);
             this.grdVehicleList.TabIndex = 0;
@@ -439,7 +438,6 @@ namespace GalneRo
             this.GrdColIsChecked.HeaderText = "     ";
             this.GrdColIsChecked.MinimumWidth = 8;
             this.GrdColIsChecked.Name = "GrdColIsChecked";
-            this.GrdColIsChecked.ReadOnly = true;
             this.GrdColIsChecked.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.GrdColIsChecked.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.GrdColIsChecked.Width = 65;
