@@ -103,6 +103,7 @@ namespace GalneRo
             this.btnExport.TabIndex = 30;
             this.btnExport.Text = "Export";
             this.btnExport.UseVisualStyleBackColor = true;
+            this.btnExport.Click += new System.EventHandler(this.btnExport_Click);
             // 
             // lblExportFormat
             // 

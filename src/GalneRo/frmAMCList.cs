@@ -318,6 +318,41 @@ namespace GalneRo
 
         }
 
+        private void btnExport_Click(object sender, EventArgs e)
+        {
+            // This exports what the grid currently shows, so the filter or search narrows the
+            // export. An empty list exports nothing.
+            var reminderDetails = grdReminderList.DataSource as List<ReminderDetails>;
+            if (reminderDetails != null && reminderDetails.Count > 0)
+            {
+                var adapter = reminderDetails.ToDataTable();
+                var exportType = cmbExportType.Text;
+                if (exportType == "Excel")
+                {
+                    using (SaveFileDialog saveFileDialog = new SaveFileDialog { Filter = "Excel files|*.xlsx" })
+                    {
+                        if (saveFileDialog.ShowDialog() == DialogResult.OK)
+                        {
+                            var ds = new DataSet();
+                            ds.Tables.Add(adapter);
+
+                            ds.ExportToExcel(saveFileDialog.FileName);
+                        }
+                    }
+                }
+                else if (exportType == "CSV")
+                {
+                    using (SaveFileDialog saveFileDialog = new SaveFileDialog { Filter = "CSV files|*.csv" })
+                    {
+                        if (saveFileDialog.ShowDialog() == DialogResult.OK)
+                        {
+                            adapter.ExportToCSV(saveFileDialog.FileName);
+                        }
+                    }
+                }
+            }
+        }
+
         private void cmboSearchBy_SelectedIndexChanged(object sender, EventArgs e)
         {
             lblSearchByField.Text = cmboSearchBy.Text;

@@ -68,6 +68,7 @@ namespace GalneRo
             btnCreateService.TabIndex = 6;
             btnCreateService.Text = "+";
             btnCreateService.UseVisualStyleBackColor = true;
+            btnCreateService.Click += btnCreateService_Click;
             // 
             // lblNotes
             // 
@@ -171,7 +172,6 @@ namespace GalneRo
             btnImportVehicle.TabIndex = 16;
             btnImportVehicle.Text = "Upload File";
             btnImportVehicle.UseVisualStyleBackColor = true;
-            btnImportVehicle.Visible = false;
             btnImportVehicle.Click += btnImportVehicle_Click;
             // 
             // btnClose
@@ -273,7 +273,6 @@ namespace GalneRo
             btnDownloadSample.TabIndex = 18;
             btnDownloadSample.Text = "Download Sample File";
             btnDownloadSample.UseVisualStyleBackColor = true;
-            btnDownloadSample.Visible = false;
             btnDownloadSample.Click += btnDownloadSample_Click;
             // 
             // lblServiceName

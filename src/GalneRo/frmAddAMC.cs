@@ -280,6 +280,17 @@ namespace GalneRo
             }
         }
 
+        /// <summary>
+        /// The dialog is modal. BindService runs after it closes, so new services appear in the
+        /// list.
+        /// </summary>
+        private void btnCreateService_Click(object sender, EventArgs e)
+        {
+            frmService frmService = new frmService();
+            frmService.ShowDialog();
+            BindService();
+        }
+
         private void btnReminder_Click(object sender, EventArgs e)
         {
             // The name box is disabled and filled only from the customer search, so this checks
@@ -523,7 +534,7 @@ namespace GalneRo
                 // The customer is looked up by name and mobile together and created when absent.
                 // This happens before the dates are checked, so a row later rejected for its dates
                 // can still add a customer.
-                CustomerOrSupplier Customer = _customerOrSupplierService.GetCustomerOrSupplierByFilter(" Name='" + reminderDetailsUpload.CustomerName.Replace("'", "''") + "' and Mobile='" + reminderDetailsUpload.CustomerMobile.Replace("'", "''") + "'")?.FirstOrDefault();
+                CustomerOrSupplier Customer = _customerOrSupplierService.GetCustomerOrSupplierByFilter(" Name='" + reminderDetailsUpload.CustomerName.Replace("'", "''") + "' and Mobile='" + reminderDetailsUpload.CustomerMobile.Replace("'", "''") + "'").FirstOrDefault();
                 int Customerid = 0;
                 //not exist in customer list
                 if (Customer == null)
@@ -673,9 +684,8 @@ namespace GalneRo
                     // return has to keep that pairing.
                     AppCommand.StartApp(true);
                     bool isvalid = true;
-                    // The template path is relative, so it resolves against the process's current
-                    // directory.
-                    List<string> tempcolumn = ExcelHelper.getAllColumn("Data\\Template\\Vehicle.xlsx");
+                    // The template is the one shipped beside the program.
+                    List<string> tempcolumn = ExcelHelper.getAllColumn(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Template", "AMC.xlsx"));
                     List<string> dataColumn = ExcelHelper.getAllColumn(openFileDialog.FileName);
 
                     // Every column in the template must be present in the file. Extra columns in
@@ -796,8 +806,8 @@ namespace GalneRo
 
 
         /// <summary>
-        /// Copies the bundled template, using the same relative path as the import check. File.Copy
-        /// without overwrite throws if the target file exists.
+        /// Copies the bundled template, using the same path as the import check. File.Copy without
+        /// overwrite throws if the target file exists.
         /// </summary>
         private void btnDownloadSample_Click(object sender, EventArgs e)
         {
@@ -810,7 +820,7 @@ namespace GalneRo
             saveFileDialog.RestoreDirectory = true;
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                File.Copy(@"Data\Template\Vehicle.xlsx", saveFileDialog.FileName);
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Template", "AMC.xlsx"), saveFileDialog.FileName);
             }
         }
 
