@@ -534,7 +534,7 @@ namespace GalneRo
                 // The customer is looked up by name and mobile together and created when absent.
                 // This happens before the dates are checked, so a row later rejected for its dates
                 // can still add a customer.
-                CustomerOrSupplier Customer = _customerOrSupplierService.GetCustomerOrSupplierByFilter(" Name='" + reminderDetailsUpload.CustomerName.Replace("'", "''") + "' and Mobile='" + reminderDetailsUpload.CustomerMobile.Replace("'", "''") + "'").FirstOrDefault();
+                CustomerOrSupplier Customer = _customerOrSupplierService.GetCustomerOrSupplier().FirstOrDefault(c => c.Name == reminderDetailsUpload.CustomerName && c.Mobile == reminderDetailsUpload.CustomerMobile);
                 int Customerid = 0;
                 //not exist in customer list
                 if (Customer == null)
