@@ -15,7 +15,7 @@
 --     list at the first NULL, so no column may hold NULL: text columns are NOT NULL DEFAULT ''
 --     and numbers DEFAULT 0. No existing insert writes an explicit NULL (a null C# string is
 --     concatenated as '' or bound as '').
---   * The four tables whose services are still to be written (CustomerOrSupplier,
+--   * The four tables whose services bind values as parameters (CustomerOrSupplier,
 --     AppConfigurationSetting, ReminderDetails, RenewalHistory) use
 --     NOT NULL ON CONFLICT REPLACE DEFAULT ...: an explicit NULL (e.g. a parameter bound to
 --     DBNull for a member the caller left null) is stored as the default instead of failing or
