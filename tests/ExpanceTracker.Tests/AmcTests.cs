@@ -1,5 +1,4 @@
 using System.IO;
-using System.Reflection;
 using ClosedXML.Excel;
 using ExpanceTracker.Models;
 using ExpanceTracker.Services;
@@ -52,45 +51,6 @@ namespace ExpanceTracker.Tests
             return rows;
         }
 
-        private static Exception failure;
-
-        /// <summary>
-        /// A dialog handler that, when it throws, keeps the error and closes its dialog (Mono
-        /// drops errors of invoked handlers, and the dialog would stay open); Check throws it.
-        /// </summary>
-        private static Action<Form> Handle(Action<Form> body)
-        {
-            return form =>
-            {
-                try
-                {
-                    body(form);
-                }
-                catch (Exception ex)
-                {
-                    failure = failure ?? ex;
-                    form.Close();
-                }
-            };
-        }
-
-        private static void Check()
-        {
-            var error = failure;
-            failure = null;
-            if (error != null)
-            {
-                throw error;
-            }
-        }
-
-        /// <summary>Clicks a grid cell's content, as the grid raises it.</summary>
-        private static void ClickCell(DataGridView grid, string column, int row)
-        {
-            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
-        }
-
         private static List<string> Serials(frmAMCList list)
         {
             return ((List<ReminderDetails>)list.Find<DataGridView>("grdReminderList").DataSource).Select(r => r.SerialNoOrCode).ToList();
@@ -109,16 +69,12 @@ namespace ExpanceTracker.Tests
                 var list = new frmAMCList();
                 list.Show();
 
-                Ui.Answer(Handle(add =>
+                Ui.Answer((Action<Form>)(add =>
                 {
                     add.Find<Button>("btnReminder").PerformClick();
-                    Ui.Answer(Handle(search =>
-                    {
-                        search.Find<TextBox>("txtSearchByName").Text = "ravi";
-                        search.Raise("grdCustomerList_CellDoubleClick", new DataGridViewCellEventArgs(0, 0));
-                    }));
+                    Ui.Answer(Ui.PickCustomer("ravi"));
                     add.Find<Button>("BtnSelectCustomer").PerformClick();
-                    Ui.Answer(Handle(service =>
+                    Ui.Answer((Action<Form>)(service =>
                     {
                         service.Find<TextBox>("txtName").Text = "AMC Visit";
                         service.Find<TextBox>("txtPercentage").Text = "18";
@@ -140,25 +96,23 @@ namespace ExpanceTracker.Tests
                     add.Find<Button>("btnClose").PerformClick();
                 }));
                 list.Find<Button>("btnCreateNewVehicle").PerformClick();
-                Check();
 
                 var added = new ReminderDetailsServices().GetAllReminderDetails().Single();
                 Assert.Equal((customer.Id, "Ravi Kumar", "Water Purifier", "AMC Visit", "Renewal ", "SN-100"), (added.CustomerId, added.CustomerName, added.ProductName, added.ServiceName, added.ReminderType, added.SerialNoOrCode));
                 Assert.Equal((new DateTime(2025, 1, 10), new DateTime(2026, 1, 9), 1000f, 250f, 750f), (added.StartDate, added.ExpiryDate, added.TotalAmount, added.PaidAmount, added.DueAmount));
 
                 var grid = list.Find<DataGridView>("grdReminderList");
-                Ui.Answer(Handle(edit =>
+                Ui.Answer((Action<Form>)(edit =>
                 {
                     edit.Find<TextBox>("txtPaidAmount").Text = "1000";
                     edit.Find<TextBox>("txtserialNo").Text = "SN-200";
                     edit.Find<Button>("btnReminder").PerformClick();
                 }));
-                ClickCell(grid, "GrdColEdit", 0);
-                Check();
+                grid.ClickCell("GrdColEdit", 0);
                 var updated = new ReminderDetailsServices().GetAllReminderDetails().Single();
                 Assert.Equal((customer.Id, "Water Purifier", "AMC Visit", "SN-200", 1000f, 0f), (updated.CustomerId, updated.ProductName, updated.ServiceName, updated.SerialNoOrCode, updated.PaidAmount, updated.DueAmount));
 
-                Ui.Answer(Handle(renew =>
+                Ui.Answer((Action<Form>)(renew =>
                 {
                     renew.Find<DateTimePicker>("dtpExpiryDate").Value = new DateTime(2027, 1, 9);
                     renew.Find<DateTimePicker>("dtpStartDate").Value = new DateTime(2026, 1, 10);
@@ -166,8 +120,7 @@ namespace ExpanceTracker.Tests
                     renew.Find<TextBox>("txtPaidAmount").Text = "0";
                     renew.Find<Button>("btnReminder").PerformClick();
                 }));
-                ClickCell(grid, "GrdColReNew", 0);
-                Check();
+                grid.ClickCell("GrdColReNew", 0);
                 var renewed = new ReminderDetailsServices().GetAllReminderDetails().Single();
                 Assert.Equal((new DateTime(2026, 1, 10), new DateTime(2027, 1, 9), 1200f, 0f, 1200f, "SN-200"), (renewed.StartDate, renewed.ExpiryDate, renewed.TotalAmount, renewed.PaidAmount, renewed.DueAmount, renewed.SerialNoOrCode));
                 Assert.Equal(new[] { (added.Id, "Added", "Partial Paid", 1000d), (added.Id, "Updated", "Paid", 1000d), (added.Id, "Renewed", "Due", 1200d) },
@@ -209,9 +162,9 @@ namespace ExpanceTracker.Tests
 
                 var grid = list.Find<DataGridView>("grdReminderList");
                 Ui.Answer(DialogResult.No);
-                ClickCell(grid, "grdColDelete", 2);
+                grid.ClickCell("grdColDelete", 2);
                 Assert.Equal(3, new ReminderDetailsServices().GetAllReminderDetails().Count);
-                ClickCell(grid, "grdColDelete", 2);
+                grid.ClickCell("grdColDelete", 2);
 
                 Assert.Equal(new[] { "SN-3", "SN-1" }, Serials(list));
                 Assert.Equal(new[] { "SN-3", "SN-1" }, new ReminderDetailsServices().GetAllReminderDetails().Select(r => r.SerialNoOrCode));
@@ -235,7 +188,7 @@ namespace ExpanceTracker.Tests
                 var list = new frmAMCList();
                 list.Show();
                 string uploadMessage = null;
-                Ui.Answer(Handle(add =>
+                Ui.Answer((Action<Form>)(add =>
                 {
                     Ui.Answer(sample);
                     add.Find<Button>("btnDownloadSample").PerformClick();
@@ -260,7 +213,6 @@ namespace ExpanceTracker.Tests
                     add.Find<Button>("btnClose").PerformClick();
                 }));
                 list.Find<Button>("btnCreateNewVehicle").PerformClick();
-                Check();
 
                 var reminders = new ReminderDetailsServices().GetAllReminderDetails().OrderBy(r => r.Id).ToList();
                 var sita = new CustomerOrSupplierService().GetCustomerOrSupplierByFilter(" Name='Sita Devi'").Single();
@@ -285,7 +237,7 @@ namespace ExpanceTracker.Tests
         [Fact]
         public void TheListExportsToExcelAndCsvAndWhatsAppShowsWhyItCannotOpen()
         {
-            var excel = Path.Combine(Path.GetTempPath(), "amc-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var excel = App.NewFile(".xlsx");
             var csv = Path.ChangeExtension(excel, ".csv");
             Ui.Run(() =>
             {
@@ -315,9 +267,9 @@ namespace ExpanceTracker.Tests
                 Assert.Contains(",\"SN, 2\",", lines[2]);
 
                 var grid = list.Find<DataGridView>("grdReminderList");
-                ClickCell(grid, "GrdColWhatsApp", 1);
+                grid.ClickCell("GrdColWhatsApp", 1);
                 Assert.Empty(Ui.Messages);
-                ClickCell(grid, "GrdColWhatsApp", 0);
+                grid.ClickCell("GrdColWhatsApp", 0);
                 Assert.StartsWith("WhatsApp cannot be opened: ", Ui.Messages.Single());
             });
         }

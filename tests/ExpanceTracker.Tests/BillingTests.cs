@@ -1,6 +1,5 @@
 using System.Diagnostics;
 using System.IO;
-using System.Reflection;
 using ExpanceTracker.Models;
 using ExpanceTracker.Services;
 using ExpanceTracker.Utility;
@@ -47,48 +46,12 @@ namespace ExpanceTracker.Tests
             });
         }
 
-        private static readonly List<Form> Dialogs = new List<Form>();
-
-        /// <summary>
-        /// Handles the next modal window like Ui.Answer, and disposes it when the test ends: the
-        /// program never disposes its dialogs, and Mono fails when it finalizes one whose owner is
-        /// already gone.
-        /// </summary>
-        private static void Dialog(Action<Form> handle)
-        {
-            Ui.Answer((Action<Form>)(form =>
-            {
-                Dialogs.Add(form);
-                handle(form);
-            }));
-        }
-
-        private static void Run(Action body)
-        {
-            Ui.Run(() =>
-            {
-                try
-                {
-                    body();
-                }
-                finally
-                {
-                    Dialogs.ForEach(x => x.Dispose());
-                    Dialogs.Clear();
-                }
-            });
-        }
-
         /// <summary>Opens the document window as its menu entry does and picks the customer in the search window.</summary>
         private static frmInvoices OpenDocument(string type, string customer)
         {
             var form = new frmInvoices { _invoiceType = type };
             form.Show();
-            Dialog(search =>
-            {
-                search.Find<TextBox>("txtSearchByName").Text = customer;
-                search.Raise("grdCustomerList_CellDoubleClick", new DataGridViewCellEventArgs(0, 0));
-            });
+            Ui.Answer(Ui.PickCustomer(customer));
             form.Find<Button>("btnSearch").PerformClick();
             return form;
         }
@@ -134,13 +97,6 @@ namespace ExpanceTracker.Tests
             return string.Join("; ", ((List<InvoiceItem>)form.Find<DataGridView>("grdProductOrServiceDetails").DataSource).Select(x => x.Item + " x" + x.Quantity).OrderBy(x => x));
         }
 
-        /// <summary>A grid cell click, raised by the grid itself as a mouse click on it would.</summary>
-        private static void ClickCell(DataGridView grid, string column, int row)
-        {
-            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
-        }
-
         private static int Row(DataGridView grid, int number)
         {
             return Enumerable.Range(0, grid.RowCount).Single(r => (int)grid.Rows[r].Cells["grdColInvoiceNumber"].Value == number);
@@ -172,7 +128,7 @@ namespace ExpanceTracker.Tests
         [Fact]
         public void EachTypeIsSavedWithTheTaxOfTheCustomersStateUnderItsNextNumber()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 Setup();
                 var form = OpenDocument(InvoiceType.Invoice, "Ravi");
@@ -212,7 +168,7 @@ namespace ExpanceTracker.Tests
         [Fact]
         public void PrintWritesThePdfAndOpensTheViewerOnIt()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 Setup();
                 var form = NewDocument(InvoiceType.Invoice, "Ravi");
@@ -240,7 +196,7 @@ namespace ExpanceTracker.Tests
         [Fact]
         public void ViewAllFiltersEditsConvertsTakesPaymentsCancelsAndPrints()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 Setup();
                 NewDocument(InvoiceType.CashMemo, "Anil");
@@ -268,17 +224,17 @@ namespace ExpanceTracker.Tests
                 list.Find<ComboBox>("cmboDay").SelectedItem = DateTime.Now.Day;
                 Assert.Equal(new[] { 2, 1 }, Numbers(grid));
 
-                Dialog(edit =>
+                Ui.Answer((Action<Form>)(edit =>
                 {
                     Assert.Equal("2", edit.Find<TextBox>("txtInvoiceNumber").Text);
                     edit.Find<TextBox>("txtNotes").Text = "Delivery in June";
                     edit.Find<Button>("btnPrint").PerformClick();
                     edit.Close();
-                });
-                ClickCell(grid, "grdColbtnEdit", Row(grid, 2));
+                }));
+                grid.ClickCell("grdColbtnEdit", Row(grid, 2));
                 Assert.Equal("Delivery in June", Saved(InvoiceType.Quotation, 2).AdditionalNotes);
 
-                ClickCell(grid, "grdColCustomerName", Row(grid, 2));
+                grid.ClickCell("grdColCustomerName", Row(grid, 2));
                 list.Find<Button>("btnConvertToInvoice").PerformClick();
                 var converted = Application.OpenForms.OfType<frmInvoices>().Single(x => x._isQutationOrPIConversion);
                 Assert.Equal("Ravi Kumar", converted.Find<TextBox>("txtCustomer").Text);
@@ -289,36 +245,36 @@ namespace ExpanceTracker.Tests
 
                 list.Find<ComboBox>("cmboInvoiceType").SelectedItem = InvoiceType.Invoice;
                 var payments = new List<int>();
-                Action<string> pay = amount => Dialog(form =>
+                Action<string> pay = amount => Ui.Answer((Action<Form>)(form =>
                 {
                     form.Find<TextBox>("txtInvoicePaymentAmount").Text = amount;
                     form.Find<Button>("btnAddPayment").PerformClick();
                     payments.Add(form.Find<DataGridView>("grdInvoicePaymentList").RowCount);
                     form.Close();
-                });
+                }));
                 pay("800");
-                ClickCell(grid, "grdColAddDuePayment", Row(grid, 2));
+                grid.ClickCell("grdColAddDuePayment", Row(grid, 2));
                 Assert.Equal("Partial Paid", Saved(InvoiceType.Invoice, 2).PaymentStatus);
                 pay("2000");
-                ClickCell(grid, "grdColAddDuePayment", Row(grid, 2));
+                grid.ClickCell("grdColAddDuePayment", Row(grid, 2));
                 pay("2400");
-                ClickCell(grid, "grdColAddDuePayment", Row(grid, 1));
+                grid.ClickCell("grdColAddDuePayment", Row(grid, 1));
                 Assert.Equal(new[] { 1, 2, 2 }, payments);
                 Assert.Equal("Paid", Saved(InvoiceType.Invoice, 2).PaymentStatus);
                 Assert.Equal(2900, Saved(InvoiceType.Invoice, 1).PaidAMount);
                 Assert.Equal("Paid", grid.Rows[Row(grid, 1)].Cells["grdColPaymentStatus"].Value);
 
-                Dialog(cancel =>
+                Ui.Answer((Action<Form>)(cancel =>
                 {
                     cancel.Find<TextBox>("txtCancelReason").Text = "Wrong customer";
                     cancel.Find<Button>("btnCancel").PerformClick();
                     cancel.Find<Button>("btnClose").PerformClick();
-                });
-                ClickCell(grid, "grdColCancelInvoice", Row(grid, 1));
+                }));
+                grid.ClickCell("grdColCancelInvoice", Row(grid, 1));
                 Assert.True(Saved(InvoiceType.Invoice, 1).IsCanceled);
                 Assert.Equal("Wrong customer", Column("CanceledReason", Saved(InvoiceType.Invoice, 1).Id));
 
-                ClickCell(grid, "grdColPrint", Row(grid, 2));
+                grid.ClickCell("grdColPrint", Row(grid, 2));
                 Assert.Equal(PdfPath, Application.OpenForms.OfType<frmPdfViewer>().Single().PdfPath);
                 Assert.Contains("Invoice No. : 2", Shell("pdftotext", "\"" + PdfPath + "\" -"));
                 Assert.Equal(new[] { "Quotation Updated Successfully", "Invoice Saved Successfully", "Data Added", "Data Added", "Data Added" }, Ui.Messages.Skip(4));
@@ -340,7 +296,7 @@ namespace ExpanceTracker.Tests
         [Fact]
         public void SavingAnInvoiceTakesItsProductsOutOfStock()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 Setup();
                 NewDocument(InvoiceType.Quotation, "Ravi");
@@ -358,7 +314,7 @@ namespace ExpanceTracker.Tests
         [Fact]
         public void BillingReportFiltersTotalsAndExportsToExcelAndCsv()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 Setup();
                 NewDocument(InvoiceType.Invoice, "Ravi", paid: "2900");
@@ -395,11 +351,7 @@ namespace ExpanceTracker.Tests
                 report.Find<Button>("btnExport").PerformClick();
 
                 Assert.Equal("InvoiceNo", ExcelHelper.getAllColumn(excel)[0]);
-                using (var stream = File.OpenRead(excel))
-                {
-                    var rows = Newtonsoft.Json.Linq.JArray.Parse(ExcelHelper.ExcelToJson(stream));
-                    Assert.Equal(new[] { "Anil Rao", "Ravi Kumar" }, rows.Select(x => (string)x["CustomerName"]).OrderBy(x => x));
-                }
+                Assert.Equal(new[] { "Anil Rao", "Ravi Kumar" }, App.ReadExcel(excel).Select(x => x["CustomerName"]).OrderBy(x => x));
                 var lines = File.ReadAllLines(csv);
                 Assert.Equal(3, lines.Length);
                 Assert.StartsWith("InvoiceNo,Amount,TotalTax,", lines[0]);
@@ -410,7 +362,7 @@ namespace ExpanceTracker.Tests
         [Fact]
         public void PercentageChargesTakeTheirBaseAndOnlyAddedRowsCanBeDeleted()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 Setup();
                 var form = OpenDocument(InvoiceType.Invoice, "Anil");
@@ -424,10 +376,10 @@ namespace ExpanceTracker.Tests
                 Assert.Equal("Total Amount before Tax 2500; IGST 450; Offer 250; Insurance 295; Grand Total 2995", Totals(form));
 
                 var grid = form.Find<DataGridView>("grdGrandTotalDetails");
-                ClickCell(grid, "GrdColGrandTotalBtn", 1);
-                ClickCell(grid, "GrdColGrandTotalBtn", 2);
+                grid.ClickCell("GrdColGrandTotalBtn", 1);
+                grid.ClickCell("GrdColGrandTotalBtn", 2);
                 Assert.Equal("Total Amount before Tax 2500; IGST 450; Insurance 295; Grand Total 3245", Totals(form));
-                ClickCell(form.Find<DataGridView>("grdProductOrServiceDetails"), "GrdColDelete", 0);
+                form.Find<DataGridView>("grdProductOrServiceDetails").ClickCell("GrdColDelete", 0);
                 Assert.Equal("Total Amount before Tax 500; IGST 90; Insurance 295; Grand Total 885", Totals(form));
             });
         }
@@ -435,7 +387,7 @@ namespace ExpanceTracker.Tests
         [Fact]
         public void TheStockCheckCountsLinesNotYetSavedAndAnEditPostsOnlyTheDifference()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 Setup();
                 var form = OpenDocument(InvoiceType.Invoice, "Ravi");
@@ -447,15 +399,15 @@ namespace ExpanceTracker.Tests
 
                 var list = new frmInvoiceList();
                 list.Show();
-                Dialog(edit =>
+                Ui.Answer((Action<Form>)(edit =>
                 {
                     var lines = edit.Find<DataGridView>("grdProductOrServiceDetails");
-                    ClickCell(lines, "GrdColDelete", 0);
+                    lines.ClickCell("GrdColDelete", 0);
                     AddLine((frmInvoices)edit, "Product", "1");
                     edit.Find<Button>("btnPrint").PerformClick();
                     edit.Close();
-                });
-                ClickCell(list.Find<DataGridView>("grdInvoiceList"), "grdColbtnEdit", 0);
+                }));
+                list.Find<DataGridView>("grdInvoiceList").ClickCell("grdColbtnEdit", 0);
                 Assert.Equal(new[] { "Inventry not Available ", "Invoice Saved Successfully", "Invoice Updated Successfully" }, Ui.Messages);
                 Assert.Equal(9, Stock());
                 Assert.Equal(new[] { "Inventory Added", "Invoice Sale", "Sale Reverse", "Invoice Sale" },
@@ -466,7 +418,7 @@ namespace ExpanceTracker.Tests
         [Fact]
         public void AQuotationForMoreThanIsInStockIsNotConverted()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 Setup();
                 var quotation = OpenDocument(InvoiceType.Quotation, "Ravi");
@@ -477,7 +429,7 @@ namespace ExpanceTracker.Tests
                 list.Show();
                 list.Find<ComboBox>("cmboInvoiceType").SelectedItem = InvoiceType.Quotation;
                 list.Find<Button>("btnConvertToInvoice").PerformClick();
-                ClickCell(list.Find<DataGridView>("grdInvoiceList"), "grdColCustomerName", 0);
+                list.Find<DataGridView>("grdInvoiceList").ClickCell("grdColCustomerName", 0);
                 list.Find<Button>("btnConvertToInvoice").PerformClick();
 
                 Assert.Equal("Please click on rows which you want to convert to invoice", Ui.Messages[1]);
@@ -490,7 +442,7 @@ namespace ExpanceTracker.Tests
         [Fact]
         public void PaymentsAboveTheDueAmountOrNotNumbersAreRefusedAndAPaidInvoiceTakesNoMore()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 Setup();
                 NewDocument(InvoiceType.Invoice, "Ravi", paid: "500");
@@ -498,7 +450,7 @@ namespace ExpanceTracker.Tests
                 var list = new frmInvoiceList();
                 list.Show();
                 var grid = list.Find<DataGridView>("grdInvoiceList");
-                Dialog(form =>
+                Ui.Answer((Action<Form>)(form =>
                 {
                     foreach (var amount in new[] { "abc", "2400.5" })
                     {
@@ -507,15 +459,15 @@ namespace ExpanceTracker.Tests
                     }
                     Assert.Equal("Due Amount 2400.00", form.Find<Label>("lblDueAmount").Text);
                     form.Close();
-                });
-                ClickCell(grid, "grdColAddDuePayment", Row(grid, 1));
+                }));
+                grid.ClickCell("grdColAddDuePayment", Row(grid, 1));
                 var enabled = true;
-                Dialog(form =>
+                Ui.Answer((Action<Form>)(form =>
                 {
                     enabled = form.Find<GroupBox>("grpBoxPaymentDetails").Enabled;
                     form.Close();
-                });
-                ClickCell(grid, "grdColAddDuePayment", Row(grid, 2));
+                }));
+                grid.ClickCell("grdColAddDuePayment", Row(grid, 2));
 
                 Assert.Equal(new[] { "Enter valid Amount", "Entered amount is greater than total due amount  " }, Ui.Messages.Skip(2));
                 Assert.Single(new InvoicePaymentService().getInvoicePayments(InvoiceType.Invoice, 1));
@@ -526,18 +478,18 @@ namespace ExpanceTracker.Tests
         [Fact]
         public void CancelNeedsAReasonAndClosingTheWindowLeavesTheInvoice()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 Setup();
                 NewDocument(InvoiceType.Invoice, "Ravi");
                 var list = new frmInvoiceList();
                 list.Show();
-                Dialog(cancel =>
+                Ui.Answer((Action<Form>)(cancel =>
                 {
                     cancel.Find<Button>("btnCancel").PerformClick();
                     cancel.Find<Button>("btnClose").PerformClick();
-                });
-                ClickCell(list.Find<DataGridView>("grdInvoiceList"), "grdColCancelInvoice", 0);
+                }));
+                list.Find<DataGridView>("grdInvoiceList").ClickCell("grdColCancelInvoice", 0);
 
                 Assert.Equal("Please Provide Reason for cancel", Ui.Messages.Last());
                 Assert.False(Saved(InvoiceType.Invoice, 1).IsCanceled);
@@ -547,7 +499,7 @@ namespace ExpanceTracker.Tests
         [Fact]
         public void AnInvoiceOfAnEarlierYearIsNumberedAndListedInItsYearAndCannotBeEdited()
         {
-            Run(() =>
+            Ui.Run(() =>
             {
                 Setup();
                 var old = OpenDocument(InvoiceType.Invoice, "Ravi");
@@ -564,9 +516,9 @@ namespace ExpanceTracker.Tests
                 var grid = list.Find<DataGridView>("grdInvoiceList");
                 list.Find<ComboBox>("cmbFinacialYear").SelectedItem = new InvoiceService().GetCurrentFinacialYear(DateTime.Now.AddYears(-1));
                 Assert.Equal("Ravi Kumar", ((List<Invoice>)grid.DataSource).Single().CustomerName);
-                ClickCell(grid, "grdColbtnEdit", 0);
+                grid.ClickCell("grdColbtnEdit", 0);
                 Assert.Equal("Old Invoice Edit not allowed only current month invoice you can edit", Ui.Messages.Last());
-                Assert.Empty(Dialogs.OfType<frmInvoices>());
+                Assert.Empty(Ui.Dialogs.OfType<frmInvoices>());
             });
         }
     }

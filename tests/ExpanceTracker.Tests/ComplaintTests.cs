@@ -1,6 +1,5 @@
 using System.Diagnostics;
 using System.IO;
-using System.Reflection;
 using ClosedXML.Excel;
 using ExpanceTracker.Models;
 using ExpanceTracker.Services;
@@ -26,13 +25,6 @@ namespace ExpanceTracker.Tests
             new EmployeeService().AddEmployee(new Employee { EmployeeCode = "E1", FirstName = "Amit", LastName = "Shah", Mobile = "9000000001", DateOfBirth = new DateTime(1990, 1, 1), DateOfJoining = DateTime.Today, ReleaseDate = new DateTime(1900, 1, 1), IsActive = true, CreatedBy = App.Owner, UpdatedBy = App.Owner });
         }
 
-        /// <summary>Clicks a cell of a grid, as the mouse raises CellContentClick.</summary>
-        private static void Click(DataGridView grid, string column, int row)
-        {
-            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
-        }
-
         private static int RowOf(frmCustomerComplain form, string heading)
         {
             return Rows(form).FindIndex(x => x.Heading == heading);
@@ -56,7 +48,7 @@ namespace ExpanceTracker.Tests
             Ui.Answer((Action<Form>)(search =>
             {
                 search.Find<TextBox>("txtSearchByName").Text = "ravi";
-                Click(search.Find<DataGridView>("grdCustomerList"), "GrdColSelect", 0);
+                search.Find<DataGridView>("grdCustomerList").ClickCell("GrdColSelect", 0);
             }));
             form.Find<Button>("BtnSelectCustomer").PerformClick();
             form.Find<ComboBox>("cmboVehicleNumber").Text = "MH12AB1234";
@@ -90,7 +82,7 @@ namespace ExpanceTracker.Tests
                 form.Find<Button>("btnAdd").PerformClick();
 
                 var grid = form.Find<DataGridView>("dataGridView1");
-                Click(grid, "GrdColbtnEdit", RowOf(form, "No signal"));
+                grid.ClickCell("GrdColbtnEdit", RowOf(form, "No signal"));
                 Assert.Equal("Amit Shah", form.Find<ComboBox>("cmbAssignTo").Text);
                 Assert.Equal("MH12AB1234", form.Find<ComboBox>("cmboVehicleNumber").Text);
                 form.Find<ComboBox>("cmbComplainStatus").Text = "In Progress";
@@ -135,12 +127,12 @@ namespace ExpanceTracker.Tests
                     shown = (List<CustomerComplainLog>)logs.Find<DataGridView>("dataGridView1").DataSource;
                     logs.Find<Button>("btnClose").PerformClick();
                 }));
-                Click(grid, "GrdColAddWorkNotes", 0);
+                grid.ClickCell("GrdColAddWorkNotes", 0);
                 Assert.Equal(new[] { "Enter Work notes " }, Ui.Messages);
                 Assert.Equal(new[] { "Replaced antenna", "Visited, antenna checked" }, shown.Select(x => x.ComplainWorkLog).OrderBy(x => x));
                 Assert.All(shown, x => Assert.Equal("Amit Shah", x.EmployeeName));
 
-                Click(grid, "GrdColbtnEdit", 0);
+                grid.ClickCell("GrdColbtnEdit", 0);
                 form.Find<ComboBox>("cmbComplainStatus").Text = "Resolve";
                 form.Find<Button>("btnAdd").PerformClick();
 
@@ -179,7 +171,7 @@ namespace ExpanceTracker.Tests
                     logs.Find<Button>("btnExport").PerformClick();
                     logs.Close();
                 }));
-                Click(form.Find<DataGridView>("dataGridView1"), "GrdColAddWorkNotes", 0);
+                form.Find<DataGridView>("dataGridView1").ClickCell("GrdColAddWorkNotes", 0);
             });
 
             using (var book = new XLWorkbook(Path.Combine(dir, "complaints.xlsx")))
@@ -223,7 +215,7 @@ namespace ExpanceTracker.Tests
                 try
                 {
                     Environment.CurrentDirectory = dir;
-                    Click(grid, "GrdColWhatsApp", 0);
+                    grid.ClickCell("GrdColWhatsApp", 0);
                     for (var i = 0; i < 50 && !File.Exists(Path.Combine(dir, "opened")); i++)
                     {
                         Thread.Sleep(100);
@@ -232,7 +224,7 @@ namespace ExpanceTracker.Tests
                     Assert.Empty(Ui.Messages);
 
                     File.Delete(opener);
-                    Click(grid, "GrdColWhatsApp", 0);
+                    grid.ClickCell("GrdColWhatsApp", 0);
                     Assert.StartsWith("WhatsApp cannot be opened: ", Ui.Messages.Single());
                 }
                 finally

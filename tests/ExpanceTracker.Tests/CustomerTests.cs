@@ -1,5 +1,4 @@
 using System.IO;
-using System.Reflection;
 using ClosedXML.Excel;
 using ExpanceTracker.Models;
 using ExpanceTracker.Services;
@@ -15,25 +14,10 @@ namespace ExpanceTracker.Tests
     {
         private static readonly string[] TemplateColumns = { "userid", "customername", "mobile", "bussinesname", "gst", "address", "area", "city", "state", "pincode", "email" };
 
-        private static void Fill(Form form, params (string name, string text)[] values)
-        {
-            foreach (var (name, text) in values)
-            {
-                form.Find<TextBox>(name).Text = text;
-            }
-        }
-
-        /// <summary>Clicks a grid cell's content, as the mouse would: the grid raises CellContentClick.</summary>
-        private static void ClickCell(DataGridView grid, string column, int row)
-        {
-            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
-        }
-
         private static void Save(frmCustomerOrSupplier form, string type, params (string name, string text)[] values)
         {
             form.Find<ComboBox>("cmbCustomerOrSupplier").Text = type;
-            Fill(form, values);
+            form.Fill(values);
             form.Find<Button>("btnAddRecord").PerformClick();
         }
 
@@ -56,7 +40,7 @@ namespace ExpanceTracker.Tests
         /// <summary>An .xlsx with the given header row and data rows.</summary>
         private static string WriteExcel(string[] header, params object[][] rows)
         {
-            var path = Path.Combine(Path.GetTempPath(), "customers-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var path = App.NewFile(".xlsx");
             using (var workbook = new XLWorkbook())
             {
                 var sheet = workbook.Worksheets.Add("Customers");
@@ -76,14 +60,6 @@ namespace ExpanceTracker.Tests
             return path;
         }
 
-        private static List<Dictionary<string, string>> ReadExcel(string path)
-        {
-            using (var stream = File.OpenRead(path))
-            {
-                return Newtonsoft.Json.JsonConvert.DeserializeObject<List<Dictionary<string, string>>>(ExcelHelper.ExcelToJson(stream));
-            }
-        }
-
         [Fact]
         public void CustomersSuppliersAndDealersAreAddedEditedSearchedAndDeleted()
         {
@@ -98,18 +74,18 @@ namespace ExpanceTracker.Tests
                 var grid = form.Find<DataGridView>("grdCustomerOrSupplierList");
 
                 form.Find<ComboBox>("cmboBillingState").Text = "Gujarat";
-                Fill(form, ("txtBillingGstNo", "24ABCDE1234F1Z5"), ("txtBillingAddress", "12 MG Road"), ("txtBillingArea", "Camp"), ("txtBillingPincode", "395001"));
+                form.Fill(("txtBillingGstNo", "24ABCDE1234F1Z5"), ("txtBillingAddress", "12 MG Road"), ("txtBillingArea", "Camp"), ("txtBillingPincode", "395001"));
                 Save(form, "Customer", ("txtCustomer", "Rahul Sharma"), ("txtMobile", "9876543210"), ("txtBillingCity", "Surat"), ("txtEmail", "rahul@example.com"));
                 Save(form, "Supplier", ("txtCustomer", "Supra"), ("txtMobile", "9123456789"), ("txtBussinesName", "Supra Pvt Ltd"), ("txtBillingCity", "Mumbai"),
                     ("txtShippingCity", "Thane"), ("txtShippingMobile", "9000000001"), ("txtShippingPincode", "400601"));
-                Fill(form, ("txtCustomer", "Dev Dealer"), ("txtMobile", "9988776655"), ("txtBillingAddress", "5 Ring Road"), ("txtBillingCity", "Nagpur"), ("txtBillingPincode", "440001"));
+                form.Fill(("txtCustomer", "Dev Dealer"), ("txtMobile", "9988776655"), ("txtBillingAddress", "5 Ring Road"), ("txtBillingCity", "Nagpur"), ("txtBillingPincode", "440001"));
                 form.Find<CheckBox>("chkIsShippingSameAsBilling").Checked = true;
                 Save(form, "Dealer");
                 Assert.Equal("Total Record 3", form.Find<Label>("lblCount").Text);
 
-                ClickCell(grid, "GrdColEdit", 0);
+                grid.ClickCell("GrdColEdit", 0);
                 Assert.Equal("Dev Dealer", form.Find<TextBox>("txtCustomer").Text);
-                Fill(form, ("txtCustomer", "Dev Dealers"));
+                form.Fill(("txtCustomer", "Dev Dealers"));
                 form.Find<Button>("btnUpdate").PerformClick();
 
                 var saved = new CustomerOrSupplierService().GetCustomerOrSupplier();
@@ -129,7 +105,7 @@ namespace ExpanceTracker.Tests
                 form.Find<ComboBox>("cmbFilter").Text = "Dealer";
                 Assert.Equal("Dev Dealers", grid.Rows.Cast<DataGridViewRow>().Single().Cells["DGGrdvName"].Value);
 
-                ClickCell(grid, "GrdColDelete", 0);
+                grid.ClickCell("GrdColDelete", 0);
                 Assert.Equal(2, grid.RowCount);
                 grid.Rows[0].Cells["GrdColChkDelete"].Value = true;
                 grid.Rows[1].Cells["GrdColChkDelete"].Value = true;
@@ -154,15 +130,15 @@ namespace ExpanceTracker.Tests
                 var good = new[] { ("txtCustomer", "New"), ("txtMobile", "9123456789"), ("txtBillingCity", "Pune"), ("txtEmail", ""), ("txtBillingGstNo", ""), ("txtBillingPincode", "") };
                 foreach (var bad in new[] { ("txtMobile", "5123456789"), ("txtMobile", "9876500001"), ("txtBillingGstNo", "27abcde1234f1z5"), ("txtBillingPincode", "012345"), ("txtEmail", "new@example") })
                 {
-                    Fill(form, good);
+                    form.Fill(good);
                     Save(form, "Customer", bad);
                 }
                 // Editing: the record's own mobile is kept, another record's mobile is refused.
                 var grid = form.Find<DataGridView>("grdCustomerOrSupplierList");
-                ClickCell(grid, "GrdColEdit", grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["DGGrdvName"].Value == "Ben").Index);
+                grid.ClickCell("GrdColEdit", grid.RowWith("DGGrdvName", "Ben"));
                 form.Find<Button>("btnUpdate").PerformClick();
-                ClickCell(grid, "GrdColEdit", grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["DGGrdvName"].Value == "Ben").Index);
-                Fill(form, ("txtMobile", "9876500001"));
+                grid.ClickCell("GrdColEdit", grid.RowWith("DGGrdvName", "Ben"));
+                form.Fill(("txtMobile", "9876500001"));
                 form.Find<Button>("btnUpdate").PerformClick();
 
                 Assert.Equal(new[] { "Invalid Customer mobile no ", "Mobile is already Exists", "Enter Valid GST Number ", "Enter valid PIN Code ", "Enter Valid email ",
@@ -195,8 +171,8 @@ namespace ExpanceTracker.Tests
         [Fact]
         public void SampleFileIsTheTemplateAndUploadSavesGoodRowsAndOffersTheFailedOnes()
         {
-            var sample = Path.Combine(Path.GetTempPath(), "sample-" + Guid.NewGuid().ToString("N") + ".xlsx");
-            var failed = Path.Combine(Path.GetTempPath(), "failed-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var sample = App.NewFile(".xlsx");
+            var failed = App.NewFile(".xlsx");
             // Started from another directory, as by the README's start command.
             var directory = Environment.CurrentDirectory;
             Environment.CurrentDirectory = Path.GetTempPath();
@@ -222,7 +198,7 @@ namespace ExpanceTracker.Tests
                     var saved = new CustomerOrSupplierService().GetCustomerOrSupplier();
                     Assert.Equal(new[] { "Chetan", "Asha" }, saved.Select(c => c.Name));
                     Assert.Equal(("9876500003", "395001", "Surat", "Customer", 1), (saved[0].Mobile, saved[0].BillingPinCode, saved[0].ShippingCity, saved[0].CustomerType, saved[0].IsSameAsBilling));
-                    var failedRow = ReadExcel(failed).Single();
+                    var failedRow = App.ReadExcel(failed).Single();
                     Assert.Equal(("Bad Mobile", "1 Invalid mobile \n"), (failedRow["customername"], failedRow["error"]));
                 });
             }
@@ -254,7 +230,7 @@ namespace ExpanceTracker.Tests
         [Fact]
         public void UploadRowsAreCheckedAgainstSavedRecordsEarlierRowsAndTheStateList()
         {
-            var failed = Path.Combine(Path.GetTempPath(), "failed-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var failed = App.NewFile(".xlsx");
             Ui.Run(() =>
             {
                 App.NewCompany();
@@ -271,15 +247,15 @@ namespace ExpanceTracker.Tests
 
                 Assert.Equal("Gujarat", new CustomerOrSupplierService().CustomerOrSupplierSearchByKeyAndValue("Name", "First").Single().BillingState);
                 Assert.Equal(new[] { "1 Mobile already exist \n", "1 GST Number already exist \n",
-                    "1 Customer Name is blank \n2 Invalid PIN Code \n3 Invalid Email Id \n4 State name is invalid \n" }, ReadExcel(failed).Select(r => r["error"]));
+                    "1 Customer Name is blank \n2 Invalid PIN Code \n3 Invalid Email Id \n4 State name is invalid \n" }, App.ReadExcel(failed).Select(r => r["error"]));
             });
         }
 
         [Fact]
         public void TheListIsExportedToExcelAndToCsv()
         {
-            var excel = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N") + ".xlsx");
-            var csv = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N") + ".csv");
+            var excel = App.NewFile(".xlsx");
+            var csv = App.NewFile(".csv");
             Ui.Run(() =>
             {
                 App.NewCompany();
@@ -292,7 +268,7 @@ namespace ExpanceTracker.Tests
                 Ui.Answer(csv);
                 form.Find<Button>("btnExport").PerformClick();
 
-                var row = ReadExcel(excel).Single();
+                var row = App.ReadExcel(excel).Single();
                 Assert.Equal(("Asha, \"A\" Traders", "9876500001", "27ABCDE1234F1Z5"), (row["Name"], row["Mobile"], row["BillingGSTNo"]));
                 var lines = File.ReadAllLines(csv);
                 Assert.StartsWith("Id,CustomerType,UserId,Name,Mobile,", lines[0]);
@@ -318,7 +294,7 @@ namespace ExpanceTracker.Tests
                     names.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["GrdColName"].Value));
                     search.Find<TextBox>("txtSearchByName").Text = "";
                     search.Find<TextBox>("txtSearchByMobile").Text = "91234";
-                    ClickCell(grid, "GrdColSelect", 0);
+                    grid.ClickCell("GrdColSelect", 0);
                 }));
                 frmCustomerSearch.formName = "Invoice";
                 new frmCustomerSearch().ShowDialog();
@@ -346,7 +322,7 @@ namespace ExpanceTracker.Tests
                 foreach (var (formName, field) in fields)
                 {
                     Assert.Null(field());
-                    Ui.Answer((Action<Form>)(search => ClickCell(search.Find<DataGridView>("grdCustomerList"), "GrdColSelect", 0)));
+                    Ui.Answer((Action<Form>)(search => search.Find<DataGridView>("grdCustomerList").ClickCell("GrdColSelect", 0)));
                     frmCustomerSearch.formName = formName;
                     new frmCustomerSearch().ShowDialog();
                     Assert.Equal("Asha", field()?.Name);

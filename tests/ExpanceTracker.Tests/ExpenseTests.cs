@@ -25,7 +25,7 @@ namespace ExpanceTracker.Tests
 
         private static string NewReceipt(int width)
         {
-            var path = Path.Combine(Path.GetTempPath(), "et-receipt-" + Guid.NewGuid().ToString("N") + ".png");
+            var path = App.NewFile(".png");
             using (var bitmap = new Bitmap(width, 40))
             {
                 using (var graphics = Graphics.FromImage(bitmap))
@@ -61,7 +61,8 @@ namespace ExpanceTracker.Tests
                 form.Find<ComboBox>("CmboCategory").SelectedItem = "Office";
                 form.Fill(("txtName", "Paper"), ("txtExpenceAmount", "120.5"));
                 form.Find<Button>("btnAdd").PerformClick();
-                form.Find<DataGridView>("grdExpenceList").ClickCell("GrdColEdit", "GrdColName", "Taxi");
+                var grid = form.Find<DataGridView>("grdExpenceList");
+                grid.ClickCell("GrdColEdit", grid.RowWith("GrdColName", "Taxi"));
 
                 var taxi = new ExpenceService().GetAllExpences().Single(x => x.Name == "Taxi");
                 var stored = Directory.GetFiles(upload).Single();
@@ -109,12 +110,12 @@ namespace ExpanceTracker.Tests
                 var form = new frmExpence();
                 form.Show();
                 var grid = form.Find<DataGridView>("grdExpenceList");
-                grid.ClickCell("GrdColEdit", "GrdColName", "Taxi");
+                grid.ClickCell("GrdColEdit", grid.RowWith("GrdColName", "Taxi"));
                 Assert.Equal("450", form.Find<TextBox>("txtExpenceAmount").Text);
                 form.Fill(("txtName", "Airport Taxi"), ("txtExpenceAmount", "500"));
                 form.Find<Button>("btnAdd").PerformClick();
                 Assert.Equal("Total Expence is 550", form.Find<Label>("lblTotalAmount").Text);
-                grid.ClickCell("GrdColDelete", "GrdColName", "Bus");
+                grid.ClickCell("GrdColDelete", grid.RowWith("GrdColName", "Bus"));
 
                 Assert.Equal(new[] { "Are you sure want to delete this Expence ?" }, Ui.Messages);
                 Assert.Equal(new[] { "Airport Taxi" }, grid.Column("GrdColName"));
@@ -135,14 +136,14 @@ namespace ExpanceTracker.Tests
                 var form = new frmExpence();
                 form.Show();
                 var grid = form.Find<DataGridView>("grdExpenceList");
-                grid.ClickCell("GrdColEdit", "GrdColName", "Taxi");
+                grid.ClickCell("GrdColEdit", grid.RowWith("GrdColName", "Taxi"));
                 form.Fill(("txtExpenceAmount", "500"));
                 form.Find<Button>("btnAdd").PerformClick();
                 Assert.Equal("taxi.png", new ExpenceService().GetAllExpences().Single().Reciept);
                 Assert.Single(Directory.GetFiles(upload));
 
                 var newer = NewReceipt(80);
-                grid.ClickCell("GrdColEdit", "GrdColName", "Taxi");
+                grid.ClickCell("GrdColEdit", grid.RowWith("GrdColName", "Taxi"));
                 Ui.Answer(newer);
                 form.Find<Button>("btnRecieptBrowse").PerformClick();
                 form.Find<Button>("btnAdd").PerformClick();
@@ -182,8 +183,8 @@ namespace ExpanceTracker.Tests
         [Fact]
         public void ExportWritesTheListToExcelAndCsv()
         {
-            var excel = FormInput.NewFile(".xlsx");
-            var csv = FormInput.NewFile(".csv");
+            var excel = App.NewFile(".xlsx");
+            var csv = App.NewFile(".csv");
             Ui.Run(() =>
             {
                 NewCompanyWithUploadFolder();

@@ -9,14 +9,6 @@ namespace ExpanceTracker.Tests
 {
     public class StartTests
     {
-        private static void Fill(Form form, params (string name, string text)[] values)
-        {
-            foreach (var (name, text) in values)
-            {
-                form.Find<TextBox>(name).Text = text;
-            }
-        }
-
         [Fact]
         public void FirstSetupSavesTheProfileAndOpensLogin()
         {
@@ -27,7 +19,7 @@ namespace ExpanceTracker.Tests
                 new Bitmap(100, 80).Save(logo);
                 var form = new frmApplicationSetting();
                 form.Show();
-                Fill(form, ("txtBussinesName", "Acme Traders"), ("txtGSTNo", "27ABCDE1234F1Z5"), ("txtMobile", "9876543210"),
+                form.Fill(("txtBussinesName", "Acme Traders"), ("txtGSTNo", "27ABCDE1234F1Z5"), ("txtMobile", "9876543210"),
                     ("txtEmail", "acme@example.com"), ("txtUserId", "owner"), ("txtPassword", "secret1"), ("txtReTypePassword", "secret1"),
                     ("txtPinCode", "411001"), ("txtAddress", "1 Main Road"), ("txtBankName", "State Bank"), ("txtBranchAddress", "Pune"),
                     ("txtAccountHolder", "Acme"), ("txtAccountNumber", "1234567890"), ("txtIFSCCode", "SBIN0000001"));
@@ -37,7 +29,7 @@ namespace ExpanceTracker.Tests
 
                 Ui.Answer(logo);
                 form.Find<Button>("btnBrowseLogo").PerformClick();
-                Fill(form, ("txtCity", "Pune"));
+                form.Fill(("txtCity", "Pune"));
                 form.Find<Button>("btnSave").PerformClick();
 
                 var saved = new AppConfigurationSettingService().getSettings().Single();
@@ -58,13 +50,13 @@ namespace ExpanceTracker.Tests
                 Login.appUserData = null;
                 var login = new Login();
                 login.Show();
-                Fill(login, ("txtUserId", App.Owner), ("txtPassword", "wrong"));
+                login.Fill(("txtUserId", App.Owner), ("txtPassword", "wrong"));
                 login.Find<Button>("btnLogin").PerformClick();
                 Assert.Equal(new[] { "Invalid User Id or Password" }, Ui.Messages);
                 Assert.Null(Login.appUserData);
 
                 Ui.Answer((Action<Form>)(activation => activation.Close()));
-                Fill(login, ("txtPassword", App.Password));
+                login.Fill(("txtPassword", App.Password));
                 login.Find<Button>("btnLogin").PerformClick();
 
                 var main = Application.OpenForms.OfType<ExpanceTrackerMDI>().Single();
@@ -128,7 +120,7 @@ namespace ExpanceTracker.Tests
                 Assert.False(form.Find<TextBox>("txtCity").Enabled);
 
                 form.Find<Button>("btnSave").PerformClick();
-                Fill(form, ("txtCity", "Mumbai"));
+                form.Fill(("txtCity", "Mumbai"));
                 form.Find<Button>("btnSave").PerformClick();
 
                 Assert.Equal(new[] { "Record Saved Successfully" }, Ui.Messages);
@@ -145,9 +137,9 @@ namespace ExpanceTracker.Tests
                 App.NewCompany();
                 var form = new frmChangePassword();
                 form.Show();
-                Fill(form, ("txtOldPassword", "wrong"), ("txtNewPassword", "newpass"), ("txtReTypeNewPassword", "newpass"));
+                form.Fill(("txtOldPassword", "wrong"), ("txtNewPassword", "newpass"), ("txtReTypeNewPassword", "newpass"));
                 form.Find<Button>("btnChangePassword").PerformClick();
-                Fill(form, ("txtOldPassword", App.Password));
+                form.Fill(("txtOldPassword", App.Password));
                 form.Find<Button>("btnChangePassword").PerformClick();
 
                 Assert.Equal(new[] { "Invalid Old Password ", "Password changed successfully " }, Ui.Messages);
@@ -160,7 +152,7 @@ namespace ExpanceTracker.Tests
         [Fact]
         public void BackUpAndRestoreBringTheSavedRecordBack()
         {
-            var backup = Path.Combine(Path.GetTempPath(), "backup-" + Guid.NewGuid().ToString("N") + ".db");
+            var backup = App.NewFile(".db");
             Ui.Run(() =>
             {
                 var setting = App.NewCompany();

@@ -1,5 +1,4 @@
 using System.IO;
-using System.Reflection;
 using ClosedXML.Excel;
 using ExpanceTracker.Models;
 using ExpenseTracker;
@@ -9,36 +8,6 @@ using Standard.Licensing;
 
 namespace ExpanceTracker.Tests
 {
-    /// <summary>Filling a window and clicking its grids as a user does.</summary>
-    public static class FormInput
-    {
-        public static void Fill(this Form form, params (string name, string text)[] values)
-        {
-            foreach (var (name, text) in values)
-            {
-                form.Find<TextBox>(name).Text = text;
-            }
-        }
-
-        /// <summary>Clicks the cell's content: the grid raises CellContentClick as on a mouse click.</summary>
-        public static void ClickCell(this DataGridView grid, string column, string keyColumn, string key)
-        {
-            var row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[keyColumn].Value) == key).Index;
-            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
-        }
-
-        public static string[] Column(this DataGridView grid, string column)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
-        }
-
-        public static string NewFile(string extension)
-        {
-            return Path.Combine(Path.GetTempPath(), "et-export-" + Guid.NewGuid().ToString("N") + extension);
-        }
-    }
-
     public class StockTests
     {
         private static void AddCategory(string name, string categoryFor)
@@ -75,11 +44,11 @@ namespace ExpanceTracker.Tests
                 form.Find<Button>("btnAdd").PerformClick();
 
                 var grid = form.Find<DataGridView>("grdProductCategoryList");
-                grid.ClickCell("grdColEdit", "grdColName", "Hardware");
+                grid.ClickCell("grdColEdit", grid.RowWith("grdColName", "Hardware"));
                 Assert.Equal("Tools", form.Find<TextBox>("txtCategoryDescription").Text);
                 form.Fill(("txtCategoryName", "Hand Tools"));
                 form.Find<Button>("btnAdd").PerformClick();
-                grid.ClickCell("grdColDelete", "grdColName", "Repairs");
+                grid.ClickCell("grdColDelete", grid.RowWith("grdColName", "Repairs"));
 
                 Assert.Equal(new[] { "Enter Category Name", "Record Updated Successfully", "Record Updated Successfully", "Record Updated Successfully",
                     "Record Updated Successfully", "Are you sure want to delete this Catogary ?" }, Ui.Messages);
@@ -108,7 +77,7 @@ namespace ExpanceTracker.Tests
                 var grid = form.Find<DataGridView>("grdProductCategoryList");
                 foreach (var name in new[] { "Hardware", "Repairs", "Travel" })
                 {
-                    grid.ClickCell("grdColDelete", "grdColName", name);
+                    grid.ClickCell("grdColDelete", grid.RowWith("grdColName", name));
                 }
 
                 Assert.Equal(new[] { "You can't delete the Hardware category because it already has products.",
@@ -121,8 +90,8 @@ namespace ExpanceTracker.Tests
         [Fact]
         public void AddProductWithAndWithoutOpeningStockEditDeleteSearchAndExport()
         {
-            var excel = FormInput.NewFile(".xlsx");
-            var csv = FormInput.NewFile(".csv");
+            var excel = App.NewFile(".xlsx");
+            var csv = App.NewFile(".csv");
             Ui.Run(() =>
             {
                 App.NewCompany();
@@ -134,7 +103,7 @@ namespace ExpanceTracker.Tests
                 form.Fill(("txtProductName", "Nails"), ("txtProductCode", "N1"), ("txtSalePrice", "5"), ("txtPrimaryUnit", "Box"));
                 form.Find<Button>("btnAdd").PerformClick();
                 var grid = form.Find<DataGridView>("grdProductList");
-                grid.ClickCell("GrdColEdit", "GrdColProductName", "Nails");
+                grid.ClickCell("GrdColEdit", grid.RowWith("GrdColProductName", "Nails"));
                 form.Fill(("txtProductName", "Steel Nails"), ("txtSalePrice", "6"));
                 form.Find<Button>("btnAdd").PerformClick();
 
@@ -155,7 +124,7 @@ namespace ExpanceTracker.Tests
                 var hammer = products.Single(p => p.ProductName == "Hammer");
                 Assert.Equal(6f, products.Single(p => p.ProductName == "Steel Nails").SalesPrice);
                 Assert.Equal(10f, new ProductInventryService().getProductInvetory().Single().Quantity);
-                grid.ClickCell("GrdColDelete", "GrdColProductName", "Hammer");
+                grid.ClickCell("GrdColDelete", grid.RowWith("GrdColProductName", "Hammer"));
 
                 Assert.Equal(new[] { "Record Saved Successfully", "Record Saved Successfully", "Record Updated Successfully",
                     "Are you sure want to delete this Product and related Inventry ?" }, Ui.Messages);
@@ -186,7 +155,8 @@ namespace ExpanceTracker.Tests
                 form.Show();
                 form.Fill(("txtProductName", "Hammer"));
                 form.Find<Button>("btnAdd").PerformClick();
-                form.Find<DataGridView>("grdProductList").ClickCell("GrdColEdit", "GrdColProductName", "Nails");
+                var grid = form.Find<DataGridView>("grdProductList");
+                grid.ClickCell("GrdColEdit", grid.RowWith("GrdColProductName", "Nails"));
                 form.Fill(("txtProductName", "Hammer"));
                 form.Find<Button>("btnAdd").PerformClick();
 
@@ -213,7 +183,7 @@ namespace ExpanceTracker.Tests
                 form.Fill(("txtName", "Sofa Cleaning"), ("txtPercentage", "12"), ("txtAmount", "300"));
                 form.Find<Button>("btnAddService").PerformClick();
                 var grid = form.Find<DataGridView>("grdServiceDetailsList");
-                grid.ClickCell("GrdColEdit", "GrdColServiceName", "Sofa Cleaning");
+                grid.ClickCell("GrdColEdit", grid.RowWith("GrdColServiceName", "Sofa Cleaning"));
                 form.Fill(("txtAmount", "350"));
                 form.Find<Button>("btnAddService").PerformClick();
 
@@ -224,7 +194,7 @@ namespace ExpanceTracker.Tests
                 Assert.Equal(new[] { "Wiring" }, grid.Column("GrdColServiceName"));
                 Assert.Equal("Total Record 1", form.Find<Label>("lblCount").Text);
                 form.Find<ComboBox>("cmboSearchCategory").SelectedIndex = 0;
-                grid.ClickCell("GrdColDelete", "GrdColServiceName", "Wiring");
+                grid.ClickCell("GrdColDelete", grid.RowWith("GrdColServiceName", "Wiring"));
 
                 Assert.Equal(new[] { "Enter service name ", "Service Added Successfully ", "Service Added Successfully ", "Service Updated Successfully ",
                     "Are you sure want to delete this Service ?" }, Ui.Messages);
@@ -246,10 +216,10 @@ namespace ExpanceTracker.Tests
                 var form = new frmProductInventory();
                 form.Show();
                 var grid = form.Find<DataGridView>("grdProductList");
-                grid.ClickCell("GrdStockIn", "GrdColName", "Hammer");
+                grid.ClickCell("GrdStockIn", grid.RowWith("GrdColName", "Hammer"));
                 form.Fill(("txtStock", "5"), ("txtPurchase", "190"), ("txtAdditionalNotes", "From supplier"));
                 form.Find<Button>("btnStackInOrOut").PerformClick();
-                grid.ClickCell("GrdColStockOut", "GrdColName", "Hammer");
+                grid.ClickCell("GrdColStockOut", grid.RowWith("GrdColName", "Hammer"));
                 form.Fill(("txtStock", "3"), ("txtPurchase", "250"));
                 form.Find<Button>("btnStackInOrOut").PerformClick();
                 string[] types = null, quantities = null;
@@ -262,7 +232,7 @@ namespace ExpanceTracker.Tests
                     available = history.Find<TextBox>("txtAvailableQuantity").Text;
                     history.Close();
                 }));
-                grid.ClickCell("GrdColStockHistory", "GrdColName", "Hammer");
+                grid.ClickCell("GrdColStockHistory", grid.RowWith("GrdColName", "Hammer"));
 
                 Assert.Equal(new[] { "Stock Updated", "Stock Updated" }, Ui.Messages);
                 Assert.Equal(new[] { "Hammer 12", "Nails 0" }, grid.Rows.Cast<DataGridViewRow>()
@@ -314,10 +284,10 @@ namespace ExpanceTracker.Tests
                 var form = new frmProductInventory();
                 form.Show();
                 var grid = form.Find<DataGridView>("grdProductList");
-                grid.ClickCell("GrdStockIn", "GrdColName", "Screws");
+                grid.ClickCell("GrdStockIn", grid.RowWith("GrdColName", "Screws"));
                 form.Fill(("txtStock", "2"), ("txtPurchase", "120"));
                 form.Find<Button>("btnStackInOrOut").PerformClick();
-                grid.ClickCell("GrdColStockOut", "GrdColName", "Screws");
+                grid.ClickCell("GrdColStockOut", grid.RowWith("GrdColName", "Screws"));
                 form.Find<ComboBox>("cmbUnit").SelectedItem = "Pcs";
                 form.Fill(("txtStock", "6"), ("txtPurchase", "15"));
                 form.Find<Button>("btnStackInOrOut").PerformClick();
@@ -347,7 +317,7 @@ namespace ExpanceTracker.Tests
                 var grid = form.Find<DataGridView>("grdProductList");
                 var activation = false;
                 Ui.Answer((Action<Form>)(f => { activation = f is frmActivation; f.Close(); }));
-                grid.ClickCell("GrdStockIn", "GrdColName", "Hammer");
+                grid.ClickCell("GrdStockIn", grid.RowWith("GrdColName", "Hammer"));
                 form.Fill(("txtStock", "5"), ("txtPurchase", "190"));
                 form.Find<Button>("btnStackInOrOut").PerformClick();
                 Assert.True(activation);
@@ -384,7 +354,7 @@ namespace ExpanceTracker.Tests
                     search.Fill(("txtSearchByProductName", "ham"));
                     byName = grid.Column("GrdColProductName");
                     search.Fill(("txtSearchByProductName", ""), ("txtSearchByCode", "N"));
-                    grid.ClickCell("GrdColSelect", "GrdColProductName", "Nails");
+                    grid.ClickCell("GrdColSelect", grid.RowWith("GrdColProductName", "Nails"));
                 }));
                 billing.Find<Button>("btnSearchProductOrService").PerformClick();
                 Assert.Equal(new[] { "Hammer" }, byName);
@@ -397,7 +367,7 @@ namespace ExpanceTracker.Tests
                     search.Fill(("txtSearchName", "plumb"));
                     var grid = search.Find<DataGridView>("grdServiceDetailsList");
                     serviceByName = grid.Column("GrdColServiceName");
-                    grid.ClickCell("GrdColSelect", "GrdColServiceName", "Plumbing");
+                    grid.ClickCell("GrdColSelect", grid.RowWith("GrdColServiceName", "Plumbing"));
                 }));
                 billing.Find<Button>("btnSearchProductOrService").PerformClick();
 

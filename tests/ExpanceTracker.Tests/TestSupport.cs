@@ -11,8 +11,9 @@ using GalneRo.Models;
 namespace ExpanceTracker.Tests
 {
     /// <summary>
-    /// Runs test bodies on one long-lived STA thread, as a Windows Forms program runs, and answers
-    /// the message boxes and file dialogs that the forms open.
+    /// Runs test bodies on one long-lived STA thread, as a Windows Forms program runs, answers the
+    /// message boxes, file dialogs and other modal forms that the forms open, and fills and clicks
+    /// forms as a user does.
     /// </summary>
     public static class Ui
     {
@@ -21,6 +22,14 @@ namespace ExpanceTracker.Tests
 
         /// <summary>The texts of the message boxes shown during the current Run.</summary>
         public static List<string> Messages { get; } = new List<string>();
+
+        /// <summary>The modal forms seen (and answered) during the current Run; Run disposes them at its end.</summary>
+        public static IReadOnlyCollection<Form> Dialogs => Handled;
+
+        private static readonly HashSet<Form> Handled = new HashSet<Form>();
+
+        /// <summary>The first exception thrown by an Action&lt;Form&gt; answer during the current Run.</summary>
+        private static Exception handlerError;
 
         static Ui()
         {
@@ -39,7 +48,8 @@ namespace ExpanceTracker.Tests
         /// <summary>
         /// Queues answers, in order, for the next dialogs: a path string for a file dialog (null
         /// cancels it), a DialogResult for a message box (default OK/Yes), or an Action&lt;Form&gt;
-        /// that handles the next other modal form.
+        /// that handles the next other modal form. When such a handler throws, its form is closed
+        /// and Run fails with the first such exception.
         /// </summary>
         public static void Answer(params object[] answers)
         {
@@ -49,6 +59,12 @@ namespace ExpanceTracker.Tests
             }
         }
 
+        /// <summary>
+        /// Runs the body on the UI thread while a timer answers the dialogs it opens. Afterwards it
+        /// disposes every form still open and every modal form it saw (the program never
+        /// disposes its dialogs, and Mono fails when it finalizes one whose owner is gone). It throws
+        /// the body's exception, or else the first exception of an Action&lt;Form&gt; answer.
+        /// </summary>
         public static void Run(Action body)
         {
             Exception error = null;
@@ -57,6 +73,7 @@ namespace ExpanceTracker.Tests
             {
                 Messages.Clear();
                 Answers.Clear();
+                handlerError = null;
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) => AnswerOpenDialogs();
                 timer.Start();
@@ -71,6 +88,11 @@ namespace ExpanceTracker.Tests
                 finally
                 {
                     timer.Stop();
+                    foreach (var form in Handled.Where(x => !x.IsDisposed).ToList())
+                    {
+                        form.Dispose();
+                    }
+                    Handled.Clear();
                     foreach (var form in Application.OpenForms.Cast<Form>().ToList())
                     {
                         form.Dispose();
@@ -78,6 +100,7 @@ namespace ExpanceTracker.Tests
                     // Takes up a quit message that Application.Exit left, which would end the next
                     // test's first modal loop at once.
                     Application.DoEvents();
+                    error = error ?? handlerError;
                     done.Set();
                 }
             });
@@ -87,8 +110,6 @@ namespace ExpanceTracker.Tests
                 throw new Exception(error.Message, error);
             }
         }
-
-        private static readonly HashSet<Form> Handled = new HashSet<Form>();
 
         private static void AnswerOpenDialogs()
         {
@@ -126,8 +147,24 @@ namespace ExpanceTracker.Tests
                 else if (Answers.Count > 0 && Answers.Peek() is Action<Form>)
                 {
                     // Run after this tick, so the timer goes on answering what the handler opens.
+                    // Mono drops an exception thrown by an invoked delegate, and the form would stay
+                    // open: the first one is kept for Run to throw, and the form is closed.
                     var handler = (Action<Form>)Answers.Dequeue();
-                    form.BeginInvoke((Action)(() => handler(form)));
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        try
+                        {
+                            handler(form);
+                        }
+                        catch (Exception ex)
+                        {
+                            handlerError = handlerError ?? ex;
+                            if (!form.IsDisposed)
+                            {
+                                form.Close();
+                            }
+                        }
+                    }));
                 }
             }
         }
@@ -144,11 +181,50 @@ namespace ExpanceTracker.Tests
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                 .Invoke(form, new object[] { form, args ?? EventArgs.Empty });
         }
+
+        /// <summary>Types the texts into the form's text boxes, named by their designer names.</summary>
+        public static void Fill(this Form form, params (string name, string text)[] values)
+        {
+            foreach (var (name, text) in values)
+            {
+                form.Find<TextBox>(name).Text = text;
+            }
+        }
+
+        /// <summary>Clicks a cell's content: the grid raises CellContentClick as on a mouse click.</summary>
+        public static void ClickCell(this DataGridView grid, string column, int row)
+        {
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
+        }
+
+        /// <summary>The index of the one row whose cell in the column shows the text.</summary>
+        public static int RowWith(this DataGridView grid, string column, string text)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[column].Value) == text).Index;
+        }
+
+        /// <summary>The texts of a column's cells, top to bottom.</summary>
+        public static string[] Column(this DataGridView grid, string column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+        }
+
+        /// <summary>Answers the customer search window: searches the name and double-clicks the first row.</summary>
+        public static Action<Form> PickCustomer(string name)
+        {
+            return search =>
+            {
+                search.Find<TextBox>("txtSearchByName").Text = name;
+                search.Raise("grdCustomerList_CellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            };
+        }
     }
 
     /// <summary>
     /// A fresh database per test, with the company profile of the owner "admin" (password
-    /// "pass1234") saved and logged in, as after first setup and login.
+    /// "pass1234") saved and logged in, as after first setup and login; and the temp files the
+    /// tests write and read.
     /// </summary>
     public static class App
     {
@@ -157,7 +233,7 @@ namespace ExpanceTracker.Tests
 
         public static string NewDatabase()
         {
-            var path = Path.Combine(Path.GetTempPath(), "et-test-" + Guid.NewGuid().ToString("N") + ".db");
+            var path = NewFile(".db");
             SqlLiteHelper.DatabasePath = path;
             Login.appUserData = null;
             Login.appUserAccessDatas = new List<AppUserAccess>();
@@ -192,6 +268,21 @@ namespace ExpanceTracker.Tests
             Login.appUserData = service.Login(Owner, Password, out var access);
             Login.appUserAccessDatas = access;
             return service.getSettings().Single();
+        }
+
+        /// <summary>A new path in the temp folder with the given extension (such as ".xlsx").</summary>
+        public static string NewFile(string extension)
+        {
+            return Path.Combine(Path.GetTempPath(), "et-test-" + Guid.NewGuid().ToString("N") + extension);
+        }
+
+        /// <summary>The data rows of an .xlsx as the program reads them: header name to cell text.</summary>
+        public static List<Dictionary<string, string>> ReadExcel(string path)
+        {
+            using (var stream = File.OpenRead(path))
+            {
+                return Newtonsoft.Json.JsonConvert.DeserializeObject<List<Dictionary<string, string>>>(ExcelHelper.ExcelToJson(stream));
+            }
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Reflection;
 using ExpenseTracker.Services;
 using GalneRo;
 using GalneRo.Models;
@@ -8,22 +7,6 @@ namespace ExpanceTracker.Tests
 {
     public class UserTests
     {
-        private static void Fill(Form form, params (string name, string text)[] values)
-        {
-            foreach (var (name, text) in values)
-            {
-                form.Find<TextBox>(name).Text = text;
-            }
-        }
-
-        /// <summary>Clicks a button cell of a grid, as the user would.</summary>
-        private static void ClickCell(DataGridView grid, string column, Func<DataGridViewRow, bool> row)
-        {
-            var index = grid.Rows.Cast<DataGridViewRow>().First(row).Index;
-            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, index) });
-        }
-
         /// <summary>Ticks or clears the right boxes of a menu entry in the user's rights grid.</summary>
         private static void SetRights(frmAppUser form, string subMenu, bool read, bool write, bool update, bool delete)
         {
@@ -37,7 +20,7 @@ namespace ExpanceTracker.Tests
 
         private static void AddUser(frmAppUser form, string userId, string password, bool admin = false)
         {
-            Fill(form, ("txtUserId", userId), ("txtPassword", password), ("txtReTypePassword", password));
+            form.Fill(("txtUserId", userId), ("txtPassword", password), ("txtReTypePassword", password));
             form.Find<CheckBox>("chkIsAdmin").Checked = admin;
             form.Find<Button>("btnAddUser").PerformClick();
         }
@@ -53,7 +36,7 @@ namespace ExpanceTracker.Tests
             Login.appUserData = null;
             var login = new Login();
             login.Show();
-            Fill(login, ("txtUserId", userId), ("txtPassword", password));
+            login.Fill(("txtUserId", userId), ("txtPassword", password));
             Ui.Answer((Action<Form>)(activation => activation.Close()));
             login.Find<Button>("btnLogin").PerformClick();
             return Application.OpenForms.OfType<ExpanceTrackerMDI>().Single();
@@ -94,7 +77,7 @@ namespace ExpanceTracker.Tests
                 Assert.True(Rights("clerk", "Expense").Read && !Rights("clerk", "Expense").Write);
 
                 var users = form.Find<DataGridView>("grdUserList");
-                ClickCell(users, "GrdColBtnEdit", r => (string)r.Cells["GrdCallUserId"].Value == "clerk");
+                users.ClickCell("GrdColBtnEdit", users.RowWith("GrdCallUserId", "clerk"));
                 Assert.Equal("clerk", form.Find<TextBox>("txtUserId").Text);
                 SetRights(form, "Invoice", true, true, true, false);
                 form.Find<Button>("btnAddUser").PerformClick();
@@ -102,7 +85,7 @@ namespace ExpanceTracker.Tests
                 Assert.False(Rights("clerk", "Customer").Read);
                 Assert.True(new AppConfigurationSettingService().Login("clerk", "clerk123", out _).isSuccss);
 
-                ClickCell(users, "GrdColBtnDelete", r => (string)r.Cells["GrdCallUserId"].Value == "boss");
+                users.ClickCell("GrdColBtnDelete", users.RowWith("GrdCallUserId", "boss"));
                 Assert.Null(User("boss"));
                 Assert.Equal(new[] { "clerk" }, users.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["GrdCallUserId"].Value));
                 Assert.Equal(new[] { "Are you sure want to delete this User ?" }, Ui.Messages);
@@ -139,14 +122,14 @@ namespace ExpanceTracker.Tests
                 var form = new frmAppUser();
                 form.Show();
                 AddUser(form, "clerk", "abc");
-                Fill(form, ("txtPassword", "clerk123"), ("txtReTypePassword", "clerk124"));
+                form.Fill(("txtPassword", "clerk123"), ("txtReTypePassword", "clerk124"));
                 form.Find<Button>("btnAddUser").PerformClick();
                 AddUser(form, "clerk", "clerk123");
                 Assert.Equal(new[] { "Password must be greater than 3 characters", "Password and Re-Type Password does not match" }, Ui.Messages);
 
                 var users = form.Find<DataGridView>("grdUserList");
-                ClickCell(users, "GrdColBtnEdit", r => (string)r.Cells["GrdCallUserId"].Value == "clerk");
-                Fill(form, ("txtPassword", "newpass"), ("txtReTypePassword", "newpass"));
+                users.ClickCell("GrdColBtnEdit", users.RowWith("GrdCallUserId", "clerk"));
+                form.Fill(("txtPassword", "newpass"), ("txtReTypePassword", "newpass"));
                 form.Find<Button>("btnAddUser").PerformClick();
 
                 var service = new AppConfigurationSettingService();
@@ -202,7 +185,7 @@ namespace ExpanceTracker.Tests
 
         private static void FillEmployee(frmEmployee form, string code, string firstName, string mobile, string email, string salary)
         {
-            Fill(form, ("txtEmpCode", code), ("txtFirstName", firstName), ("txtLastName", "Kumar"), ("txtMobile", mobile),
+            form.Fill(("txtEmpCode", code), ("txtFirstName", firstName), ("txtLastName", "Kumar"), ("txtMobile", mobile),
                 ("txtEmail", email), ("txtDepartment", "Sales"), ("txtPosition", "Clerk"), ("txtSalary", salary),
                 ("txtAddress", "2 Hill Road"), ("txtCity", "Pune"));
         }
@@ -221,12 +204,12 @@ namespace ExpanceTracker.Tests
                 form.Find<Button>("btnAdd").PerformClick();
 
                 var grid = form.Find<DataGridView>("grdEmployeeList");
-                ClickCell(grid, "GrdColEdit", r => (string)r.Cells["grdColEmployeeCode"].Value == "E2");
+                grid.ClickCell("GrdColEdit", grid.RowWith("grdColEmployeeCode", "E2"));
                 Assert.Equal(("Asha", "0", "Update"), (form.Find<TextBox>("txtFirstName").Text, form.Find<TextBox>("txtSalary").Text, form.Find<Button>("btnAdd").Text));
-                Fill(form, ("txtCity", "Mumbai"), ("txtMobile", "9123456780"));
+                form.Fill(("txtCity", "Mumbai"), ("txtMobile", "9123456780"));
                 form.Find<Button>("btnAdd").PerformClick();
 
-                ClickCell(grid, "FrdColDeletebtn", r => (string)r.Cells["grdColEmployeeCode"].Value == "E1");
+                grid.ClickCell("FrdColDeletebtn", grid.RowWith("grdColEmployeeCode", "E1"));
 
                 var saved = new EmployeeService().GetEmployee().Single();
                 Assert.Equal(("E2", "Asha", "Mumbai", "9123456780", 0d), (saved.EmployeeCode, saved.FirstName, saved.City, saved.Mobile, saved.Salary));

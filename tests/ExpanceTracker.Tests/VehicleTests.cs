@@ -23,16 +23,6 @@ namespace ExpanceTracker.Tests
             return service.GetCustomerOrSupplierByFilter(" Mobile='" + mobile + "'").Single().Id;
         }
 
-        /// <summary>Answers the customer search window: searches the name and double-clicks the first row.</summary>
-        private static Action<Form> Pick(string name)
-        {
-            return search =>
-            {
-                search.Find<TextBox>("txtSearchByName").Text = name;
-                search.Raise("grdCustomerList_CellDoubleClick", new DataGridViewCellEventArgs(0, 0));
-            };
-        }
-
         private static List<string> History(int installationId)
         {
             using (var con = new SqliteConnection(new SqlLiteHelper().ConnectionString))
@@ -80,11 +70,6 @@ namespace ExpanceTracker.Tests
         private static string[] Stats(frmVehicleList list)
         {
             return new[] { "lblTotalVehiclesCount", "lblVehiclesExpiringIn7DaysCount", "lbllblVehiclsExpiringThisMonthCount", "lblVehiclesExpiredCount" }.Select(n => list.Find<Label>(n).Text).ToArray();
-        }
-
-        private static string TempFile(string extension)
-        {
-            return Path.Combine(Path.GetTempPath(), "vehicle-" + Guid.NewGuid().ToString("N") + extension);
         }
 
         /// <summary>A user's click on a row's tick box: mouse down and up over the cell.</summary>
@@ -139,7 +124,7 @@ namespace ExpanceTracker.Tests
                     form.Find<DateTimePicker>("dtpExpiryDate").Value = new DateTime(2025, 1, 9);
                     form.Find<Button>("btnAddVechicle").PerformClick();
                     form.Close();
-                }), Pick("Ravi"), Pick("Sita"), Pick("Ravi"));
+                }), Ui.PickCustomer("Ravi"), Ui.PickCustomer("Sita"), Ui.PickCustomer("Ravi"));
                 list.Find<Button>("btnCreateNewVehicle").PerformClick();
 
                 var added = Vehicle("MH12AB1234");
@@ -273,13 +258,13 @@ namespace ExpanceTracker.Tests
                     form.Find<Button>("btnImportVehicle").PerformClick();
                     Assert.Equal(new[] { "Bulk upload is not allowed in trial version. Please activate it " }, Ui.Messages);
 
-                    var sample = TempFile(".xlsx");
+                    var sample = App.NewFile(".xlsx");
                     Ui.Answer(sample);
                     form.Find<Button>("btnDownloadSample").PerformClick();
                     var columns = typeof(InstallationDetailsUpload).GetProperties().Select(p => p.Name).Except(new[] { "error", "iserror" });
                     Assert.Equal(columns, ExcelHelper.getAllColumn(sample));
 
-                    var upload = TempFile(".xlsx");
+                    var upload = App.NewFile(".xlsx");
                     using (var workbook = new XLWorkbook(sample))
                     {
                         var sheet = workbook.Worksheet(1);
@@ -304,7 +289,7 @@ namespace ExpanceTracker.Tests
                     }
 
                     LicenseInfo.License = new License { Type = LicenseType.Standard };
-                    var failed = TempFile(".xlsx");
+                    var failed = App.NewFile(".xlsx");
                     Ui.Answer(upload, failed);
                     form.Find<Button>("btnImportVehicle").PerformClick();
                     Assert.Equal("\n Total Vehicle 3\n Total Vehicle Uploaded 2\n Total Vehicle Failed  1", form.Find<Label>("lblUploadMessage").Text);
@@ -336,14 +321,14 @@ namespace ExpanceTracker.Tests
                 AddVehicle(NewCustomer("Ravi", "9123456780"), "MH01AA0001", DateTime.Today);
                 var list = new frmVehicleList();
                 list.Show();
-                var excel = TempFile(".xlsx");
-                var csv = TempFile(".csv");
+                var excel = App.NewFile(".xlsx");
+                var csv = App.NewFile(".csv");
                 Ui.Answer(excel, csv);
                 list.Find<Button>("btnExport").PerformClick();
                 list.Find<ComboBox>("cmbExportType").Text = "CSV";
                 list.Find<Button>("btnExport").PerformClick();
 
-                var row = JsonConvert.DeserializeObject<List<Dictionary<string, string>>>(ExcelHelper.ExcelToJson(new MemoryStream(File.ReadAllBytes(excel)))).Single();
+                var row = App.ReadExcel(excel).Single();
                 Assert.Equal(("MH01AA0001", "Ravi"), (row["VehicleNo"], row["CustomerName"]));
                 var lines = File.ReadAllLines(csv);
                 Assert.Equal(2, lines.Length);
