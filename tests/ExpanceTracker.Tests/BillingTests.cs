@@ -16,14 +16,14 @@ namespace ExpanceTracker.Tests
         private static readonly string PdfPath = Path.Combine(Environment.CurrentDirectory, "Temp", "Invoice.Pdf");
 
         /// <summary>
-        /// A company in Maharashtra with a logo; a product (10 in stock) and a service, both at 18%
-        /// GST; customer Ravi in Maharashtra and customer Anil in Karnataka.
+        /// A company in Maharashtra with a logo (or, as first setup saves it, none); a product (10 in
+        /// stock) and a service, both at 18% GST; customer Ravi in Maharashtra and customer Anil in Karnataka.
         /// </summary>
-        private static void Setup()
+        private static void Setup(bool logo = true)
         {
             var setting = App.NewCompany();
-            setting.Logo = new Bitmap(120, 80).ImageToBase64();
-            setting.LogoFileName = "logo.png";
+            setting.Logo = logo ? new Bitmap(120, 80).ImageToBase64() : "";
+            setting.LogoFileName = logo ? "logo.png" : "Logo File Path";
             new AppConfigurationSettingService().UpdateConfiguration(setting);
             var categories = new ProductCategoryService();
             categories.AddProductCategory(new ProductCategory { CategoryName = "Pumps", CategoryFor = "Product", IsActive = true, CreatedBy = App.Owner, UpdatedBy = App.Owner });
@@ -190,6 +190,23 @@ namespace ExpanceTracker.Tests
                 form.Find<Button>("btnPrintInvoice").PerformClick();
                 Assert.Single(Application.OpenForms.OfType<frmPdfViewer>());
                 Assert.Single(Ui.Messages);
+            });
+        }
+
+        [Fact]
+        public void ADocumentPrintsWhenTheProfileHasNoLogo()
+        {
+            Ui.Run(() =>
+            {
+                Setup(logo: false);
+                var form = NewDocument(InvoiceType.Quotation, "Ravi");
+                form.Find<Button>("btnPrintInvoice").PerformClick();
+
+                Assert.Equal(new[] { "Quotation Saved Successfully" }, Ui.Messages);
+                Assert.Equal(PdfPath, Application.OpenForms.OfType<frmPdfViewer>().Single().PdfPath);
+                var text = System.Text.RegularExpressions.Regex.Replace(Shell("pdftotext", "-layout \"" + PdfPath + "\" -"), @"[ \t]+", " ");
+                Assert.Contains("Ravi Stores", text);
+                Assert.Contains("Grand Total 2900.00", text);
             });
         }
 

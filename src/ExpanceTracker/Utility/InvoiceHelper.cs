@@ -23,7 +23,7 @@ namespace ExpanceTracker.Utility
         /// Renders the invoice to fileName, overwriting any file already there. The logo and
         /// signature are first decoded from base64 and written beside the PDF under their own file
         /// names, and those copies remain afterwards. If the logo is not valid base64 this throws
-        /// before anything is saved. A failing signature only drops the signature image.
+        /// before anything is saved. A logo or signature that cannot be loaded only drops that image.
         /// </summary>
         public static void CreateInvoice(this Invoice invoice, AppConfigurationSetting appConfigurationSetting, string fileName)
         {
@@ -109,17 +109,26 @@ namespace ExpanceTracker.Utility
             File.WriteAllBytes(filePath, Convert.FromBase64String(appConfigurationSetting.Logo));
 
             // ImageSource.FromFile reads and closes the file here (MigraDocCore keeps the decoded
-            // image, not the path), so the copy is not held open afterwards.
-            var img = paragraph.AddImage(ImageSource.FromFile(filePath));
-            img.LockAspectRatio = true;
+            // image, not the path), so the copy is not held open afterwards. It throws for an image
+            // it cannot load, such as the empty logo of a profile saved without one; the catch then
+            // leaves the header without a logo, as the signature block below does.
+            try
+            {
+                var img = paragraph.AddImage(ImageSource.FromFile(filePath));
+                img.LockAspectRatio = true;
 
-            img.Height = Unit.FromInch(1);
-            img.Width = Unit.FromInch(1);
-            img.RelativeHorizontal = RelativeHorizontal.Page;
-            // Through wrapping keeps the logo out of the text flow, so it does not push the
-            // company details aside.
-            img.WrapFormat.Style = WrapStyle.Through;
-            img.Top = ShapePosition.Top;
+                img.Height = Unit.FromInch(1);
+                img.Width = Unit.FromInch(1);
+                img.RelativeHorizontal = RelativeHorizontal.Page;
+                // Through wrapping keeps the logo out of the text flow, so it does not push the
+                // company details aside.
+                img.WrapFormat.Style = WrapStyle.Through;
+                img.Top = ShapePosition.Top;
+            }
+            catch (Exception)
+            {
+
+            }
 
 
             // Empty paragraphs holding a line break provide the vertical spacing in this layout.
