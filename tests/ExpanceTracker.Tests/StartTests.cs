@@ -1,4 +1,5 @@
 using System.IO;
+using System.Reflection;
 using ExpanceTracker.Utility;
 using ExpenseTracker;
 using ExpenseTracker.Models;
@@ -39,6 +40,47 @@ namespace ExpanceTracker.Tests
                 Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is Login && f.Visible);
                 Assert.True(new AppConfigurationSettingService().Login("owner", "secret1", out _).isSuccss);
             });
+        }
+
+        [Fact]
+        public void WithTheStartUpFontGridsDrawTheirColumnHeaderTexts()
+        {
+            var theme = Type.GetType("System.Windows.Forms.ThemeEngine, System.Windows.Forms").GetProperty("Current", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(null);
+            var font = Type.GetType("System.Windows.Forms.Theme, System.Windows.Forms").GetField("default_font", BindingFlags.Instance | BindingFlags.NonPublic);
+            var before = font.GetValue(theme);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    App.NewCompany();
+                    Program.UseLaidOutFont();
+                    var form = new frmProductCategory();
+                    form.Show();
+                    // As the message loop does once the window's messages are handled.
+                    Application.RaiseIdle(EventArgs.Empty);
+
+                    // The dark pixels inside the "Category Name" header cell, its borders left out.
+                    var grid = form.Find<DataGridView>("grdProductCategoryList");
+                    var header = grid.GetCellDisplayRectangle(grid.Columns["grdColName"].Index, -1, false);
+                    var dark = 0;
+                    using (var bitmap = new Bitmap(grid.Width, grid.Height))
+                    {
+                        grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
+                        for (var x = header.Left + 3; x < header.Right - 3; x++)
+                        {
+                            for (var y = header.Top + 3; y < header.Bottom - 3; y++)
+                            {
+                                dark += bitmap.GetPixel(x, y).GetBrightness() < 0.5 ? 1 : 0;
+                            }
+                        }
+                    }
+                    Assert.True(dark > 50, dark + " dark pixels in the header");
+                });
+            }
+            finally
+            {
+                font.SetValue(theme, before);
+            }
         }
 
         [Fact]
