@@ -137,8 +137,9 @@ namespace ExpanceTracker.Tests
                     Assert.Equal(new[] { "No license found. Please activate the software.", "License Updated Successfully" }, Ui.Messages);
                     Assert.False(string.IsNullOrEmpty(token));
                     Assert.Equal(File.ReadAllText(license), File.ReadAllText(Constant.LICENSE_ACTIVATION_LICENSE_FILE_PATH));
-                    Assert.Equal("Acme", LicenseInfo.License.Customer.Name);
                     Assert.False(LicenseInfo.IsValidLicense);
+                    Assert.Equal(Standard.Licensing.LicenseType.Trial, LicenseInfo.License.Type);
+                    Assert.Equal("The license is not valid. Please activate the software.", LicenseInfo.Message);
                     Assert.False(main.Get<MenuStrip>("menuStrip").Enabled);
                 });
             }

@@ -17,7 +17,8 @@ namespace ExpenseTracker.Models
 
         /// <summary>
         /// Reads the licence file. No file, or one that cannot be read, counts as an unlicensed
-        /// trial; a licence is valid only with a good signature and a future expiry.
+        /// trial; a licence is valid, and replaces the trial, only with a good signature and a
+        /// future expiry.
         /// </summary>
         public static void LoadLicense()
         {
@@ -28,25 +29,27 @@ namespace ExpenseTracker.Models
                 Message = "No license found. Please activate the software.";
                 return;
             }
+            License license;
             try
             {
-                License = License.Load(File.ReadAllText(Constant.LICENSE_ACTIVATION_LICENSE_FILE_PATH));
+                license = License.Load(File.ReadAllText(Constant.LICENSE_ACTIVATION_LICENSE_FILE_PATH));
             }
             catch (Exception ex)
             {
                 Message = "The license file cannot be read: " + ex.Message;
                 return;
             }
-            if (!License.VerifySignature(PublicKey))
+            if (!license.VerifySignature(PublicKey))
             {
                 Message = "The license is not valid. Please activate the software.";
             }
-            else if (License.Expiration < DateTime.Now)
+            else if (license.Expiration < DateTime.Now)
             {
-                Message = "The license expired on " + License.Expiration.ToString("dd-MMM-yyyy") + ". Please activate the software.";
+                Message = "The license expired on " + license.Expiration.ToString("dd-MMM-yyyy") + ". Please activate the software.";
             }
             else
             {
+                License = license;
                 IsValidLicense = true;
                 Message = "";
             }
