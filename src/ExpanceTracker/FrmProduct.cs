@@ -264,14 +264,13 @@ namespace ExpanceTracker
                     float minimumLowStock = 0;
                     if (chkAddSecondryUnit.Checked)
                     {
-                        // The update branch applies the reverse factors: stock and low stock are
-                        // divided by the conversion and purchase price is multiplied by it. With
-                        // conversion 12, an entered stock of 60 stores 5 and a purchase price of
-                        // 10 stores 120. The same values also go into the main inventory entry
-                        // below.
-                        _CurrentStock = float.Parse((txtCurrentStock.Text.Trim().Length > 0 ? txtCurrentStock.Text.Trim() : "0")) / float.Parse(txtConversion.Text.Trim());
-                        purchasePriceForIventry = float.Parse((txtPurchasePrice.Text.Trim().Length > 0 ? txtPurchasePrice.Text.Trim() : "0")) * float.Parse(txtConversion.Text.Trim());
-                        minimumLowStock = float.Parse((txtLowStock.Text.Trim().Length > 0 ? txtLowStock.Text.Trim() : "0")) / float.Parse(txtConversion.Text.Trim());
+                        // As on add: stock and low stock are multiplied by the conversion and
+                        // purchase price is divided by it. With conversion 12, an entered stock of
+                        // 5 stores 60 and a purchase price of 120 stores 10. The same values also
+                        // go into the main inventory entry below.
+                        _CurrentStock = float.Parse((txtCurrentStock.Text.Trim().Length > 0 ? txtCurrentStock.Text.Trim() : "0")) * float.Parse(txtConversion.Text.Trim());
+                        purchasePriceForIventry = float.Parse((txtPurchasePrice.Text.Trim().Length > 0 ? txtPurchasePrice.Text.Trim() : "0")) / float.Parse(txtConversion.Text.Trim());
+                        minimumLowStock = float.Parse((txtLowStock.Text.Trim().Length > 0 ? txtLowStock.Text.Trim() : "0")) * float.Parse(txtConversion.Text.Trim());
                     }
                     else
                     {
@@ -409,8 +408,8 @@ namespace ExpanceTracker
                     // product's current name.
                     _productnameForEdit= txtProductName.Text;
                     txtProductCode.Text=this.grdProductList.Rows[e.RowIndex].Cells["GrdColProductCode"].Value.ToString();
-                    // Stock, low stock and purchase price are shown as stored. On Update they pass
-                    // through the conversion factors again.
+                    // Stock, low stock and purchase price are shown as the list shows them, in the
+                    // primary unit. On Update they pass through the conversion factors again.
                     txtCurrentStock.Text=this.grdProductList.Rows[e.RowIndex].Cells["GrdColCurrentStock"].Value.ToString();
                     txtLowStock.Text=this.grdProductList.Rows[e.RowIndex].Cells["GrdColLowStockQuantity"].Value.ToString();
                     txtDescription.Text= this.grdProductList.Rows[e.RowIndex].Cells["GrdColProductDescription"].Value.ToString();

@@ -25,6 +25,18 @@ namespace ExpanceTracker.Tests
             }
         }
 
+        /// <summary>Adds, through the product window, a product kept in rolls and stocked in metres.</summary>
+        private static FrmProduct AddRollProduct(string name, string metresPerRoll, string rolls, string lowRolls, string rollPrice)
+        {
+            var form = new FrmProduct();
+            form.Show();
+            form.Find<CheckBox>("chkAddSecondryUnit").Checked = true;
+            form.Fill(("txtProductName", name), ("txtPrimaryUnit", "Roll"), ("txtSecondaryUnit", "Metre"), ("txtConversion", metresPerRoll),
+                ("txtCurrentStock", rolls), ("txtLowStock", lowRolls), ("txtPurchasePrice", rollPrice));
+            form.Find<Button>("btnAdd").PerformClick();
+            return form;
+        }
+
         [Fact]
         public void CreateCategoryAddsEditsDeletesAndRefusesAnEmptyName()
         {
@@ -295,6 +307,48 @@ namespace ExpanceTracker.Tests
                 Assert.Equal(new[] { 60f, 24f, -6f }, new ProductInventryService().getProductInvetory().Select(i => i.Quantity).OrderByDescending(q => q));
                 Assert.Equal(10f, new ProductInventryService().getProductInvetory().Single(i => i.Quantity == 24).PurchasePrice);
                 Assert.Equal("6.5", Convert.ToString(grid.Rows[0].Cells["GrdColCurrentStock"].Value));
+            });
+        }
+
+        [Fact]
+        public void EditingASecondUnitProductKeepsItsStockAndPrice()
+        {
+            Ui.Run(() =>
+            {
+                App.NewCompany();
+                AddCategory("Hardware", "Product");
+                var form = AddRollProduct("Flex Cable", "100", "3", "1", "900");
+                var grid = form.Find<DataGridView>("grdProductList");
+                grid.ClickCell("GrdColEdit", grid.RowWith("GrdColProductName", "Flex Cable"));
+                form.Find<Button>("btnAdd").PerformClick();
+
+                Assert.Equal(new[] { "Record Saved Successfully", "Record Updated Successfully" }, Ui.Messages);
+                var product = new ProductService().GetProducts().Single();
+                Assert.Equal((3f, 1f, 900f), (product.CurrentStock, product.LowStockQuantity, product.PurchasePrice));
+                var entry = new ProductInventryService().getProductInvetory().Single();
+                Assert.Equal((300f, 9f), (entry.Quantity, entry.PurchasePrice));
+            });
+        }
+
+        [Fact]
+        public void ViewInventoryMarksLowStockInTheFirstUnit()
+        {
+            Ui.Run(() =>
+            {
+                App.NewCompany();
+                AddCategory("Hardware", "Product");
+                AddRollProduct("Copper Wire", "90", "4", "1", "900");
+                AddRollProduct("Flex Cable", "100", "1", "2", "900");
+                var form = new frmProductInventory();
+                form.Show();
+                var grid = form.Find<DataGridView>("grdProductList");
+                using (var bitmap = new Bitmap(grid.Width, grid.Height))
+                {
+                    grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
+                }
+
+                Assert.Equal(new[] { "Flex Cable" }, grid.Rows.Cast<DataGridViewRow>().Where(r => r.Cells["GrdColName"].Style.BackColor == Color.Red)
+                    .Select(r => r.Cells["GrdColName"].Value));
             });
         }
 
