@@ -237,6 +237,12 @@ namespace GalneRo
                         txtInstallationAmount.Text = installationDetails.InstallationAmount.ToString();
                         lblInstallationAmount.Text = installationDetails.InstallationType;
                     }
+                    else if (installationDetails.TypeOfSale.ToUpper() != "Renewal".ToUpper())
+                    {
+                        // The service hands back RenewalOrSaleAmount only for a renewal; the other
+                        // types of sale store the same amount as InstallationAmount.
+                        txtlSaleOrRenewalAmount.Text = installationDetails.InstallationAmount.ToString();
+                    }
                     btnClose.Visible = true;
                     btnAddVechicle.Text = " Add Vehicle ";
                     // The customer is looked up again so that a later save has

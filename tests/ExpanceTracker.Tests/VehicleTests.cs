@@ -138,13 +138,13 @@ namespace ExpanceTracker.Tests
                 list.Find<ComboBox>("cmboSearchFilter").Text = "Total Vehicles";
                 Ui.Answer((Action<Form>)(form =>
                 {
-                    form.Find<TextBox>("txtVehicleName").Text = "Tata Ace Gold";
+                    form.Find<TextBox>("txtInstallationNotes").Text = "Moved to the new truck";
                     form.Find<Button>("btnAddVechicle").PerformClick();
                 }));
                 ClickCell(list, "GrdColEdit", 0);
                 var updated = Vehicle("MH12AB1234");
                 Assert.Equal(new[] { "Vehicle Updated" }, Ui.Messages);
-                Assert.Equal(("Tata Ace Gold", referrer, customer), (updated.VehicleName, updated.ReferredBy, updated.CustomerId));
+                Assert.Equal(("Moved to the new truck", referrer, customer, 2500f), (updated.Notes, updated.ReferredBy, updated.CustomerId, updated.InstallationAmount));
 
                 Ui.Answer((Action<Form>)(form =>
                 {
