@@ -288,11 +288,7 @@ namespace ExpanceTracker.Tests
             {
                 App.NewCompany();
                 AddCategory("Hardware", "Product");
-                var product = new FrmProduct();
-                product.Show();
-                product.Find<CheckBox>("chkAddSecondryUnit").Checked = true;
-                product.Fill(("txtProductName", "Screws"), ("txtPrimaryUnit", "Box"), ("txtSecondaryUnit", "Pcs"), ("txtConversion", "12"), ("txtCurrentStock", "5"), ("txtPurchasePrice", "120"));
-                product.Find<Button>("btnAdd").PerformClick();
+                AddRollProduct("Screws", "12", "5", "", "120");
                 var form = new frmProductInventory();
                 form.Show();
                 var grid = form.Find<DataGridView>("grdProductList");
@@ -300,7 +296,7 @@ namespace ExpanceTracker.Tests
                 form.Fill(("txtStock", "2"), ("txtPurchase", "120"));
                 form.Find<Button>("btnStackInOrOut").PerformClick();
                 grid.ClickCell("GrdColStockOut", grid.RowWith("GrdColName", "Screws"));
-                form.Find<ComboBox>("cmbUnit").SelectedItem = "Pcs";
+                form.Find<ComboBox>("cmbUnit").SelectedItem = "Metre";
                 form.Fill(("txtStock", "6"), ("txtPurchase", "15"));
                 form.Find<Button>("btnStackInOrOut").PerformClick();
 
