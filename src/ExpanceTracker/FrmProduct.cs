@@ -331,8 +331,8 @@ namespace ExpanceTracker
                     ClearForm();
                     btnAdd.Text = " Add ";
                     btnReset.Text = " Reset ";
-                    // ClearForm does not touch _isEdit, so the mode is reset here. Without this,
-                    // the next save would update the same product again.
+                    // ClearForm does not touch _isEdit, so the mode is reset here and on Reset.
+                    // Without this, the next save would update the same product again.
                     _isEdit = false;
                     MessageBox.Show("Record Updated Successfully");
                 }
@@ -370,6 +370,7 @@ namespace ExpanceTracker
         {
             ClearForm();
             btnReset.Text = " Reset ";
+            _isEdit = false;
         }
         /// <summary>
         /// Handles the "CellContentClick" event for the product list grid. Performs edit or delete operations based on the clicked button.

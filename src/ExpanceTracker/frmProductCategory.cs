@@ -101,8 +101,8 @@ namespace ExpanceTracker
                 BindCategoryGrid();
                 ClearForm();
                 btnAdd.Text = " Add ";
-                // ClearForm leaves _isEdit and the button caption alone. Only a completed update
-                // here returns the form to add mode.
+                // ClearForm leaves _isEdit and the button caption alone. A completed update here
+                // or the Reset button returns the form to add mode.
                 _isEdit = false;
                 MessageBox.Show("Record Updated Successfully");
             }
@@ -219,6 +219,8 @@ namespace ExpanceTracker
         private void btnReset_Click(object sender, EventArgs e)
         {
             ClearForm();
+            btnAdd.Text = " Add ";
+            _isEdit = false;
         }
     }
 }

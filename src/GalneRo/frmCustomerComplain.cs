@@ -396,8 +396,8 @@ namespace GalneRo
                 CreatedBy = Login.appUserData.UserId,
                 UpdatedBy = Login.appUserData.UserId,
             };
-            // _IsEdit is set only by a row's Edit button. After an update the form returns to add
-            // mode.
+            // _IsEdit is set only by a row's Edit button. After an update or Cancel the form
+            // returns to add mode.
             if (_IsEdit)
             {
                 customerComplain.Id = _ComplianId;
@@ -562,6 +562,8 @@ namespace GalneRo
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
+            _IsEdit = false;
+            _ComplianId = 0;
             ClearForm();
         }
         private void ClearForm()

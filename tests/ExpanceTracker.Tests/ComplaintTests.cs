@@ -106,6 +106,29 @@ namespace ExpanceTracker.Tests
         }
 
         [Fact]
+        public void CancelAfterEditLeavesTheNextComplaintANewOne()
+        {
+            Ui.Run(() =>
+            {
+                App.NewCompany();
+                var form = OpenWithOneComplaint();
+                form.Find<DataGridView>("dataGridView1").ClickCell("GrdColbtnEdit", RowOf(form, "No signal"));
+                form.Find<Button>("btnCancel").PerformClick();
+                Ui.Answer((Action<Form>)(search =>
+                {
+                    search.Find<TextBox>("txtSearchByName").Text = "sunita";
+                    search.Find<DataGridView>("grdCustomerList").ClickCell("GrdColSelect", 0);
+                }));
+                form.Find<Button>("BtnSelectCustomer").PerformClick();
+                form.Find<TextBox>("txtComplainHeading").Text = "App login fails";
+                form.Find<Button>("btnAdd").PerformClick();
+
+                Assert.Equal(new[] { "App login fails|Sunita Rao", "No signal|Ravi Patil" },
+                    new CustomerComplainService().GetComplains().Select(x => x.Heading + "|" + x.CustomerName).OrderBy(x => x));
+            });
+        }
+
+        [Fact]
         public void WorkNotesAreLoggedAndTheClosedComplaintShowsResolved()
         {
             Ui.Run(() =>

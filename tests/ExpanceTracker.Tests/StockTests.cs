@@ -155,6 +155,36 @@ namespace ExpanceTracker.Tests
         }
 
         [Fact]
+        public void CancelAfterEditLeavesTheProductAndCategoryWindowsAddingNewRecords()
+        {
+            Ui.Run(() =>
+            {
+                App.NewCompany();
+                AddCategory("Fuel", "Expence");
+                AddCategory("Hardware", "Product");
+                AddProduct("PVC Elbow 1in", "P1");
+                var categories = new frmProductCategory();
+                categories.Show();
+                var categoryGrid = categories.Find<DataGridView>("grdProductCategoryList");
+                categoryGrid.ClickCell("grdColEdit", categoryGrid.RowWith("grdColName", "Fuel"));
+                categories.Find<Button>("btnReset").PerformClick();
+                Assert.Equal(" Add ", categories.Find<Button>("btnAdd").Text);
+                categories.Fill(("txtCategoryName", "Tools"));
+                categories.Find<Button>("btnAdd").PerformClick();
+                var products = new FrmProduct();
+                products.Show();
+                var productGrid = products.Find<DataGridView>("grdProductList");
+                productGrid.ClickCell("GrdColEdit", productGrid.RowWith("GrdColProductName", "PVC Elbow 1in"));
+                products.Find<Button>("btnReset").PerformClick();
+                products.Fill(("txtProductName", "GI Tee 1in"), ("txtPrimaryUnit", "Pcs"));
+                products.Find<Button>("btnAdd").PerformClick();
+
+                Assert.Equal(new[] { "Fuel", "Hardware", "Tools" }, new ProductCategoryService().GetProductCategory().Select(c => c.CategoryName).OrderBy(n => n));
+                Assert.Equal(new[] { "GI Tee 1in", "PVC Elbow 1in" }, new ProductService().GetProducts().Select(p => p.ProductName).OrderBy(n => n));
+            });
+        }
+
+        [Fact]
         public void ADuplicateProductNameInTheCategoryIsRefused()
         {
             Ui.Run(() =>
