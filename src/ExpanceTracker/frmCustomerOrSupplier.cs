@@ -542,6 +542,7 @@ namespace ExpanceTracker
             btnUpdate.Visible = appUserAccess.Update;
             btnCancel.Visible = false;
             ClearForm();
+            txtId.Text = "";
             if (appUserAccess.Update && !appUserAccess.Write)
             {
                 btnReset.Enabled = false;
@@ -693,7 +694,7 @@ namespace ExpanceTracker
                     return;
                 }
               
-                    suppliers = CheckMobileOrEmail(currentMobile, currentEMail, false, true);
+                    suppliers = !string.IsNullOrWhiteSpace(txtEmail.Text) ? CheckMobileOrEmail(currentMobile, currentEMail, false, true) : null;
                 if (suppliers != null && suppliers.Count > 0)
                 {
                     MessageBox.Show("Email is already Exists");
@@ -1010,6 +1011,11 @@ namespace ExpanceTracker
                 f.ShowDialog();
                 return;
             }
+            if (!Login.appUserData.IsAdmin && !appUserAccess.Write)
+            {
+                MessageBox.Show("You don't have permission to add records");
+                return;
+            }
             OpenFileDialog fileDialog = new OpenFileDialog();
             fileDialog.Filter = "Excel files (*.xlsx)|*.xlsx";
             fileDialog.Title = "Select Excel File";
@@ -1167,6 +1173,10 @@ namespace ExpanceTracker
                         {
                             AppCommand.StartApp(false);
                         }
+                    }
+                    else
+                    {
+                        AppCommand.StartApp(false);
                     }
                 }
                 catch (Exception ex)
