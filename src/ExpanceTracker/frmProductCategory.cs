@@ -221,6 +221,7 @@ namespace ExpanceTracker
             ClearForm();
             btnAdd.Text = " Add ";
             _isEdit = false;
+            _categoryID = 0;
         }
     }
 }
