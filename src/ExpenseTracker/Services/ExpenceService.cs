@@ -1,4 +1,5 @@
 using ExpanceTracker.Utility;
+using System.Globalization;
 using ExpenseTracker.Models;
 using Microsoft.Data.Sqlite;
 using System.Data;
@@ -14,12 +15,12 @@ namespace ExpenseTracker.Services
         }
         public void AddExpenceService(Expence expence)
         {
-            var query = @"insert into Expense(RecieptFile,Name,Notes,ExpenceCategory,ExpenceDate,ExpenceAmount,PaymentMode,Refrence,CreatedDate,LastUpdatedDate,CreatedBy,UpdatedBy) values('" + EscapeSql(expence.Reciept) + "','" + EscapeSql(expence.Name) + "','" + EscapeSql(expence.Notes) + "','" + EscapeSql(expence.Category) + "'," + expence.ExpenceDate.DateTimeToUnixSeconds().ToString() + "," + expence.Amount.ToString() + ",'" + EscapeSql(expence.PaymentMode) + "','" + EscapeSql(expence.Refrence) + "',CURRENT_TIMESTAMP,CURRENT_TIMESTAMP,'" + EscapeSql(expence.CreatedBy) + "','" + EscapeSql(expence.UpdatedBy) + "')";
+            var query = @"insert into Expense(RecieptFile,Name,Notes,ExpenceCategory,ExpenceDate,ExpenceAmount,PaymentMode,Refrence,CreatedDate,LastUpdatedDate,CreatedBy,UpdatedBy) values('" + EscapeSql(expence.Reciept) + "','" + EscapeSql(expence.Name) + "','" + EscapeSql(expence.Notes) + "','" + EscapeSql(expence.Category) + "'," + expence.ExpenceDate.DateTimeToUnixSeconds().ToString() + "," + expence.Amount.ToString(CultureInfo.InvariantCulture) + ",'" + EscapeSql(expence.PaymentMode) + "','" + EscapeSql(expence.Refrence) + "',CURRENT_TIMESTAMP,CURRENT_TIMESTAMP,'" + EscapeSql(expence.CreatedBy) + "','" + EscapeSql(expence.UpdatedBy) + "')";
             _sqlLiteHelper.ExecuteInsertUpdateDeleteQuery(query);
         }
         public void UpateExpenceService(Expence expence)
         {
-            var query = @"update Expense set RecieptFile='" + EscapeSql(expence.Reciept) + "',Name='" + EscapeSql(expence.Name) + "',Notes='" + EscapeSql(expence.Notes) + "',ExpenceCategory='" + EscapeSql(expence.Category) + "',ExpenceDate=" + expence.ExpenceDate.DateTimeToUnixSeconds().ToString() + ",ExpenceAmount=" + expence.Amount.ToString() + ",PaymentMode='" + EscapeSql(expence.PaymentMode) + "',Refrence='" + EscapeSql(expence.Refrence) + "',LastUpdatedDate=CURRENT_TIMESTAMP,UpdatedBy='" + EscapeSql(expence.UpdatedBy) + "' where Id=" + expence.Id.ToString();
+            var query = @"update Expense set RecieptFile='" + EscapeSql(expence.Reciept) + "',Name='" + EscapeSql(expence.Name) + "',Notes='" + EscapeSql(expence.Notes) + "',ExpenceCategory='" + EscapeSql(expence.Category) + "',ExpenceDate=" + expence.ExpenceDate.DateTimeToUnixSeconds().ToString() + ",ExpenceAmount=" + expence.Amount.ToString(CultureInfo.InvariantCulture) + ",PaymentMode='" + EscapeSql(expence.PaymentMode) + "',Refrence='" + EscapeSql(expence.Refrence) + "',LastUpdatedDate=CURRENT_TIMESTAMP,UpdatedBy='" + EscapeSql(expence.UpdatedBy) + "' where Id=" + expence.Id.ToString();
             _sqlLiteHelper.ExecuteInsertUpdateDeleteQuery(query);
         }
         public void DeleteExpenceService(int Id)
@@ -61,6 +62,7 @@ namespace ExpenseTracker.Services
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {
@@ -105,6 +107,7 @@ namespace ExpenseTracker.Services
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {
