@@ -2,6 +2,7 @@ using ExpanceTracker.Utility;
 using ExpenseTracker.Models;
 using Microsoft.Data.Sqlite;
 using System.Data;
+using System.Globalization;
 
 namespace ExpenseTracker.Services
 {
@@ -15,12 +16,12 @@ namespace ExpenseTracker.Services
         }
         public void AddInvoiceGrandTotal(InvoiceGrandTotal invoiceGrandTotal)
         {
-            var query = @"insert into InvoiceGrandTotal(InvoiceId,Name,Amount,DiscountType,DiscountAmount,BeforeTaxAfterTax,IsDebit,CreatedDate,LastUpdatedDate) values("+invoiceGrandTotal.InvoiceId.ToString()+",'"+EscapeSql(invoiceGrandTotal.Name)+"',"+invoiceGrandTotal.Amount.ToString()+",'"+EscapeSql(invoiceGrandTotal.DiscountType)+"',"+invoiceGrandTotal.DiscountAmount.ToString()+ ",'"+ EscapeSql(invoiceGrandTotal.BeforeTaxAfterTax) + "',"+(invoiceGrandTotal.IsDebit==true?1:0).ToString()+ ",CURRENT_TIMESTAMP,CURRENT_TIMESTAMP)";
+            var query = @"insert into InvoiceGrandTotal(InvoiceId,Name,Amount,DiscountType,DiscountAmount,BeforeTaxAfterTax,IsDebit,CreatedDate,LastUpdatedDate) values("+invoiceGrandTotal.InvoiceId.ToString()+",'"+EscapeSql(invoiceGrandTotal.Name)+"',"+invoiceGrandTotal.Amount.ToString(CultureInfo.InvariantCulture)+",'"+EscapeSql(invoiceGrandTotal.DiscountType)+"',"+invoiceGrandTotal.DiscountAmount.ToString(CultureInfo.InvariantCulture)+ ",'"+ EscapeSql(invoiceGrandTotal.BeforeTaxAfterTax) + "',"+(invoiceGrandTotal.IsDebit==true?1:0).ToString()+ ",CURRENT_TIMESTAMP,CURRENT_TIMESTAMP)";
             _sqlLiteHelper.ExecuteInsertUpdateDeleteQuery(query);
         }
         public void UpdateGrandTotalService(InvoiceGrandTotal invoiceGrandTotal)
         {
-            var query = @"update InvoiceGrandTotal set Name='" + EscapeSql(invoiceGrandTotal.Name) + "',Amount=" + invoiceGrandTotal.Amount.ToString() + ",DiscountType='"+EscapeSql(invoiceGrandTotal.DiscountType)+"',DiscountAmount="+invoiceGrandTotal.DiscountAmount.ToString()+",BeforeTaxAfterTax='" + EscapeSql(invoiceGrandTotal.BeforeTaxAfterTax) + "',IsDebit="+(invoiceGrandTotal.IsDebit==true?1:0).ToString()+",LastUpdatedDate=CURRENT_TIMESTAMP where Id="+invoiceGrandTotal.Id.ToString();
+            var query = @"update InvoiceGrandTotal set Name='" + EscapeSql(invoiceGrandTotal.Name) + "',Amount=" + invoiceGrandTotal.Amount.ToString(CultureInfo.InvariantCulture) + ",DiscountType='"+EscapeSql(invoiceGrandTotal.DiscountType)+"',DiscountAmount="+invoiceGrandTotal.DiscountAmount.ToString(CultureInfo.InvariantCulture)+",BeforeTaxAfterTax='" + EscapeSql(invoiceGrandTotal.BeforeTaxAfterTax) + "',IsDebit="+(invoiceGrandTotal.IsDebit==true?1:0).ToString()+",LastUpdatedDate=CURRENT_TIMESTAMP where Id="+invoiceGrandTotal.Id.ToString();
             _sqlLiteHelper.ExecuteInsertUpdateDeleteQuery(query);
         }
         public void DeleteGrandTotalService(int id)
