@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 
@@ -40,7 +41,7 @@ namespace ExpenseTracker.Services
             // The receive date is written as yyyy-MM-dd HH:mm:ss text, the same layout
             // CURRENT_TIMESTAMP gives (in UTC), so all stored dates sort correctly as text.
             query = "insert into InvoicePayment(InvoiceType,InvoiceNumber,PaymentDescription,PaymentMode,PaymentAmount,PaymentRecieveDate,CreatedDate,LastUpdatedDate,CreatedBy,UpdatedBy) " +
-                "values('"+ Escape(invoicePaymentDetail.InvoiceType) + "',"+ invoicePaymentDetail.InvoiceNumber.ToString() + ",'" + Escape(invoicePaymentDetail.PaymentDescription) + "','" + Escape(invoicePaymentDetail.PaymentMode) + "'," + invoicePaymentDetail.PaymentAmount.ToString() + ",'" + invoicePaymentDetail.PaymentRecieveDate.ToString("yyyy-MM-dd HH:mm:ss") + "',CURRENT_TIMESTAMP,CURRENT_TIMESTAMP,'" + Escape(invoicePaymentDetail.CreatedBy) + "','" + Escape(invoicePaymentDetail.UpdatedBy) + "')";
+                "values('"+ Escape(invoicePaymentDetail.InvoiceType) + "',"+ invoicePaymentDetail.InvoiceNumber.ToString() + ",'" + Escape(invoicePaymentDetail.PaymentDescription) + "','" + Escape(invoicePaymentDetail.PaymentMode) + "'," + invoicePaymentDetail.PaymentAmount.ToString(CultureInfo.InvariantCulture) + ",'" + invoicePaymentDetail.PaymentRecieveDate.ToString("yyyy-MM-dd HH:mm:ss") + "',CURRENT_TIMESTAMP,CURRENT_TIMESTAMP,'" + Escape(invoicePaymentDetail.CreatedBy) + "','" + Escape(invoicePaymentDetail.UpdatedBy) + "')";
 
             _sqlLiteHelper.ExecuteInsertUpdateDeleteQuery(query, null);
         }
@@ -51,7 +52,7 @@ namespace ExpenseTracker.Services
 
             // InvoiceNumber, CreatedDate and CreatedBy are left out, so an update never moves a
             // payment to another invoice or changes who created it.
-            query = "update InvoicePayment set InvoiceType='" + Escape(invoicePaymentDetail.InvoiceType) + "',PaymentDescription='" + Escape(invoicePaymentDetail.PaymentDescription) + "',PaymentMode='" + Escape(invoicePaymentDetail.PaymentMode) + "',PaymentAmount=" + invoicePaymentDetail.PaymentAmount.ToString() + ",PaymentRecieveDate='" + invoicePaymentDetail.PaymentRecieveDate.ToString("yyyy-MM-dd HH:mm:ss") + "',LastUpdatedDate=CURRENT_TIMESTAMP,UpdatedBy='" + Escape(invoicePaymentDetail.UpdatedBy) + "' where Id=" + invoicePaymentDetail.Id.ToString()+" ";
+            query = "update InvoicePayment set InvoiceType='" + Escape(invoicePaymentDetail.InvoiceType) + "',PaymentDescription='" + Escape(invoicePaymentDetail.PaymentDescription) + "',PaymentMode='" + Escape(invoicePaymentDetail.PaymentMode) + "',PaymentAmount=" + invoicePaymentDetail.PaymentAmount.ToString(CultureInfo.InvariantCulture) + ",PaymentRecieveDate='" + invoicePaymentDetail.PaymentRecieveDate.ToString("yyyy-MM-dd HH:mm:ss") + "',LastUpdatedDate=CURRENT_TIMESTAMP,UpdatedBy='" + Escape(invoicePaymentDetail.UpdatedBy) + "' where Id=" + invoicePaymentDetail.Id.ToString()+" ";
 
             _sqlLiteHelper.ExecuteInsertUpdateDeleteQuery(query, null);
         }
