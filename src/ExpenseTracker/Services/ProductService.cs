@@ -188,6 +188,7 @@ namespace ExpenseTracker.Services
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
@@ -249,6 +250,7 @@ namespace ExpenseTracker.Services
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
@@ -316,6 +318,7 @@ namespace ExpenseTracker.Services
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
@@ -376,6 +379,7 @@ namespace ExpenseTracker.Services
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
