@@ -151,6 +151,7 @@ namespace ExpenseTracker.Services
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
@@ -197,6 +198,7 @@ namespace ExpenseTracker.Services
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
