@@ -30,8 +30,9 @@ namespace ExpenseTracker
                 txtCancelReason.Focus();
                 return;
             }
-            // The form stays open after the flag is set.
+            // The form closes after the flag is set.
             this.IsCancel = true;
+            this.Close();
 
         }
     }
