@@ -115,6 +115,12 @@ namespace ExpenseTracker
         private void btnAdd_Click(object sender, EventArgs e)
         {
             string recieptImageName;
+            float amount;
+            if (!float.TryParse(txtExpenceAmount.Text, out amount))
+            {
+                MessageBox.Show("Please enter a valid amount");
+                return;
+            }
             if (picBoxReciept.Image != null)
             {
               List<AppConfigurationSetting> appConfigurationSettings =  _appConfigurationSettingService.getSettings();
@@ -174,7 +180,7 @@ namespace ExpenseTracker
                 Category = CmboCategory.Text,
                 Notes = txtNotes.Text,
                 ExpenceDate = dtpExpenceDate.Value,
-                Amount = float.Parse(txtExpenceAmount.Text),
+                Amount = amount,
                 PaymentMode = cmboPaymentCategory.Text,
                 Refrence = txtRefrence.Text,
                 CreatedBy = ExpanceTracker.Login.appUserData.UserId,
