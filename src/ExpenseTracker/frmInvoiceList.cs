@@ -277,9 +277,12 @@ namespace ExpenseTracker
             // Because this runs on every grid click, it can override the conversion-control
             // visibility that cmboInvoiceType_SelectedIndexChanged set for the chosen type.
             this.BindPermission();
-            // This stores the clicked row index, not the invoice id. The designer text
+            // This stores the clicked row's invoice id. The designer text
             // "SelectedInvoiceId" marks that no row has been clicked yet.
-            lblSelectedInvoiceId.Text = e.RowIndex.ToString();
+            if (e.RowIndex >= 0)
+            {
+                lblSelectedInvoiceId.Text = grdInvoiceList.Rows[e.RowIndex].Cells[4].Value.ToString();
+            }
             if (((DataGridView)sender).Columns[e.ColumnIndex] is DataGridViewButtonColumn && e.RowIndex >= 0)
             {
                 // Cell 4 is grdColId, the first column after the four button columns. Reordering
@@ -451,9 +454,14 @@ namespace ExpenseTracker
         {
             float currentStock = 0;
             List<Product> products = _productService.SearchByProductNameAndCategory(category, productName);
-            // This assumes at least one product matches the category and name, and only the first
-            // match's id is queried. No inventory row gives 0 stock.
-            Product product = _productInventryService.getProductInvetoryWithFilter(" p.id=" + products.FirstOrDefault().Id).FirstOrDefault();
+            // Only the first match's id is queried. No matching product or no inventory row
+            // gives 0 stock.
+            Product matchedProduct = products.FirstOrDefault();
+            if (matchedProduct == null)
+            {
+                return currentStock;
+            }
+            Product product = _productInventryService.getProductInvetoryWithFilter(" p.id=" + matchedProduct.Id).FirstOrDefault();
             if (product != null)
             {
                 currentStock = product.CurrentStock;
@@ -478,10 +486,15 @@ namespace ExpenseTracker
                     MessageBox.Show("Please click on rows which you want to convert to invoice");
                     return;
                 }
-                // This uses the row index stored by the last grid click and reads the id from that
-                // row of the current binding.
-                string invoiceId = grdInvoiceList.Rows[Convert.ToInt32(lblSelectedInvoiceId.Text)].Cells[4].Value.ToString();
+                // This uses the invoice id stored by the last grid click and looks it up in the
+                // current binding.
+                string invoiceId = lblSelectedInvoiceId.Text;
                 Invoice invoice = invoices.Where(x => x.Id == Convert.ToInt32(invoiceId)).FirstOrDefault();
+                if (invoice == null)
+                {
+                    MessageBox.Show("Please click on rows which you want to convert to invoice");
+                    return;
+                }
                 if (ckhInventoryCheck.Checked)
                 {
 
