@@ -40,7 +40,7 @@ namespace ExpenseTracker
         private void btnAddPayment_Click(object sender, EventArgs e)
         {
             // The float.Parse calls below rely on this check having passed.
-            if (!float.TryParse(txtInvoicePaymentAmount.Text, out _))
+            if (!float.TryParse(txtInvoicePaymentAmount.Text, out float enteredAmount) || enteredAmount <= 0)
             {
                 MessageBox.Show("Enter valid Amount");
                 txtInvoicePaymentAmount.Focus();
