@@ -294,16 +294,23 @@ namespace ExpenseTracker
             float sellingPriceAfterDiscount = 0;
             if (txtQuantity.Text.Trim().Length > 0 && txtPrice.Text.Trim().Length > 0)
             {
-                float totalAmountWithoutDiscount = float.Parse(txtPrice.Text) * float.Parse(txtQuantity.Text);
+                float price, quantity, discount = 0, gst = 0;
+                if (!float.TryParse(txtPrice.Text, out price) || !float.TryParse(txtQuantity.Text, out quantity)
+                    || (txtDiscount.Text.Trim().Length > 0 && !float.TryParse(txtDiscount.Text, out discount))
+                    || (txtGst.Text.Trim().Length > 0 && !float.TryParse(txtGst.Text, out gst)))
+                {
+                    return;
+                }
+                float totalAmountWithoutDiscount = price * quantity;
                 if (txtDiscount.Text.Trim().Length > 0 && txtDiscount.Text.Trim() != "0")
                 {
                     if (cmboDiscountType.Text == "Fixed")
                     {
-                        sellingPriceAfterDiscount = totalAmountWithoutDiscount - float.Parse(txtDiscount.Text);
+                        sellingPriceAfterDiscount = totalAmountWithoutDiscount - discount;
                     }
                     else if (cmboDiscountType.Text == "Percentage")
                     {
-                        float discountInMoney = (((totalAmountWithoutDiscount) * float.Parse(txtDiscount.Text)) / 100);
+                        float discountInMoney = (((totalAmountWithoutDiscount) * discount) / 100);
                         sellingPriceAfterDiscount = totalAmountWithoutDiscount - discountInMoney;
                     }
                 }
@@ -315,7 +322,7 @@ namespace ExpenseTracker
                 float totalGST = 0;
                 if (txtGst.Text.Trim().Length > 0 && txtGst.Text.Trim() != "0")
                 {
-                    totalGST = ((sellingPriceAfterDiscount * float.Parse(txtGst.Text)) / 100);
+                    totalGST = ((sellingPriceAfterDiscount * gst) / 100);
                     totalWithGST = sellingPriceAfterDiscount + totalGST;
                 }
                 else
