@@ -350,8 +350,8 @@ namespace ExpenseTracker
             string paymentStatus = "";
             // The comparison is exact on floats, and the first match wins. With no items and
             // nothing paid, both values are 0, giving "Paid". A paid amount above the total
-            // matches no branch and leaves the status empty.
-            if (grandTotal == paidAmount)
+            // also counts as "Paid".
+            if (paidAmount >= grandTotal)
             {
                 paymentStatus = "Paid";
             }
