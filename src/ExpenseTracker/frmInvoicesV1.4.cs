@@ -196,6 +196,8 @@ namespace ExpenseTracker
                         }
 
 
+                        _removedInvoiceItem.Clear();
+                        _newInvoiceItemAdded.Clear();
                     }
                     else
                     {
