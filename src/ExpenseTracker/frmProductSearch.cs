@@ -94,7 +94,7 @@ namespace ExpenseTracker
                 }
                 else
                 {
-                    grdProductList.DataSource = _productService.GetProducts();
+                    grdProductList.DataSource = _productService.SearchByProductKeyValue("CategoryName", cmboCategorySearch.SelectedItem.ToString(), false);
                 }
 
             }
@@ -123,7 +123,7 @@ namespace ExpenseTracker
                 }
                 else
                 {
-                    grdProductList.DataSource = _productService.GetProducts();
+                    grdProductList.DataSource = _productService.SearchByProductKeyValue("CategoryName", cmboCategorySearch.SelectedItem.ToString(), false);
                 }
 
             }
