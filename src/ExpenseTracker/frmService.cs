@@ -57,7 +57,7 @@ namespace ExpenseTracker
 
         private void ClearForm()
         {
-            cmboCategory.SelectedIndex = 0;
+            cmboCategory.SelectedIndex = cmboCategory.Items.Count > 0 ? 0 : -1;
             txtName.Text = "";
             txtHSNOrSAC.Text = "";
             txtPercentage.Text = "";
@@ -83,14 +83,26 @@ namespace ExpenseTracker
                 txtName.Focus();
                 return;
             }
+            if (!float.TryParse(txtPercentage.Text, out float gstPercentage))
+            {
+                MessageBox.Show("Enter valid GST percentage ");
+                txtPercentage.Focus();
+                return;
+            }
+            if (!float.TryParse(txtAmount.Text, out float amount))
+            {
+                MessageBox.Show("Enter valid amount ");
+                txtAmount.Focus();
+                return;
+            }
             Service service = new Service()
             {
                 Id = id,
                 ServiceCategory = cmboCategory.Text,
                 ServiceName = txtName.Text,
                 HSNOrSAC = txtHSNOrSAC.Text,
-                GSTPercentage = float.Parse(txtPercentage.Text),
-                Amount = float.Parse(txtAmount.Text),
+                GSTPercentage = gstPercentage,
+                Amount = amount,
                 Description = txtServiceDescription.Text,
                 CreatedBy = Login.appUserData.UserId,
                 UpdatedBy = Login.appUserData.UserId,
