@@ -51,6 +51,11 @@ namespace ExpenseTracker
 
         private void cmboSearchCategory_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (txtSearchName.Text.Length > 0)
+            {
+                txtSearchName_TextChanged(sender, e);
+                return;
+            }
             if (cmboSearchCategory.SelectedIndex == 0)
             {
                 grdServiceDetailsList.DataSource = _serviceService.GetAllServices();
