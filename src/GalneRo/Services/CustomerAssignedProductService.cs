@@ -135,8 +135,7 @@ namespace GalneRo.Services
                 }
                 catch (Exception)
                 {
-
-
+                    throw;
                 }
                 finally
                 {
