@@ -82,8 +82,7 @@ namespace GalneRo.Services
                 }
                 catch (Exception)
                 {
-
-
+                    throw;
                 }
                 finally
                 {
@@ -131,8 +130,7 @@ namespace GalneRo.Services
                 }
                 catch (Exception)
                 {
-
-
+                    throw;
                 }
                 finally
                 {
