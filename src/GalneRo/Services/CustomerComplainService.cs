@@ -90,8 +90,7 @@ namespace GalneRo.Services
             }
             catch (Exception ex)
             {
-
-
+                throw;
             }
             finally
             {
@@ -143,8 +142,7 @@ namespace GalneRo.Services
             }
             catch (Exception ex)
             {
-
-
+                throw;
             }
             finally
             {
@@ -196,8 +194,7 @@ namespace GalneRo.Services
             }
             catch (Exception ex)
             {
-
-
+                throw;
             }
             finally
             {
