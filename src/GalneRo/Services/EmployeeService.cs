@@ -4,6 +4,7 @@ using Microsoft.Data.Sqlite;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 
@@ -24,14 +25,14 @@ namespace GalneRo.Services
 
         public int AddEmployee(Employee employee)
         {
-            var insertquery = "insert into Employee(EmployeeCode,FirstName,LastName,Email,Mobile,DateOfBirth,DateOfJoining,Department,Position,Salary,Address,IsActive,ReleaseDate,City,CreatedDate,LastUpdatedDate,CreatedBy,UpdatedBy) values('" + EscapeSql(employee.EmployeeCode) + "','" + EscapeSql(employee.FirstName) + "','" + EscapeSql(employee.LastName) + "','" + EscapeSql(employee.Email) + "','" + EscapeSql(employee.Mobile) + "'," + employee.DateOfBirth.DateTimeToUnixSeconds() + "," + employee.DateOfJoining.DateTimeToUnixSeconds() + ",'" + EscapeSql(employee.Department) + "','" + EscapeSql(employee.Position) + "'," + employee.Salary + ",'" + EscapeSql(employee.Address) + "'," + employee.IsActive + "," + employee.ReleaseDate.DateTimeToUnixSeconds() + ",'" + EscapeSql(employee.City) + "',CURRENT_TIMESTAMP,CURRENT_TIMESTAMP,'" + EscapeSql(employee.CreatedBy) + "','" + EscapeSql(employee.UpdatedBy) + "')";
+            var insertquery = "insert into Employee(EmployeeCode,FirstName,LastName,Email,Mobile,DateOfBirth,DateOfJoining,Department,Position,Salary,Address,IsActive,ReleaseDate,City,CreatedDate,LastUpdatedDate,CreatedBy,UpdatedBy) values('" + EscapeSql(employee.EmployeeCode) + "','" + EscapeSql(employee.FirstName) + "','" + EscapeSql(employee.LastName) + "','" + EscapeSql(employee.Email) + "','" + EscapeSql(employee.Mobile) + "'," + employee.DateOfBirth.DateTimeToUnixSeconds() + "," + employee.DateOfJoining.DateTimeToUnixSeconds() + ",'" + EscapeSql(employee.Department) + "','" + EscapeSql(employee.Position) + "'," + employee.Salary.ToString(CultureInfo.InvariantCulture) + ",'" + EscapeSql(employee.Address) + "'," + employee.IsActive + "," + employee.ReleaseDate.DateTimeToUnixSeconds() + ",'" + EscapeSql(employee.City) + "',CURRENT_TIMESTAMP,CURRENT_TIMESTAMP,'" + EscapeSql(employee.CreatedBy) + "','" + EscapeSql(employee.UpdatedBy) + "')";
 
             return _sqlLiteHelper.ExecuteInsertUpdateDeleteQuery(insertquery, null);
         }
 
         public int UpdateEmployee(Employee employee)
         {
-            var updatequery = "update Employee set EmployeeCode='" + EscapeSql(employee.EmployeeCode) + "',FirstName='" + EscapeSql(employee.FirstName) + "',LastName='" + EscapeSql(employee.LastName) + "',Email='" + EscapeSql(employee.Email) + "',Mobile='" + EscapeSql(employee.Mobile) + "',DateOfBirth=" + employee.DateOfBirth.DateTimeToUnixSeconds() + ",DateOfJoining=" + employee.DateOfJoining.DateTimeToUnixSeconds() + ",Department='" + EscapeSql(employee.Department) + "',Position='" + EscapeSql(employee.Position) + "',Salary=" + employee.Salary + ",Address='" + EscapeSql(employee.Address) + "',IsActive=" + employee.IsActive + ",ReleaseDate=" + employee.ReleaseDate.DateTimeToUnixSeconds() + ",City='" + EscapeSql(employee.City) + "',LastUpdatedDate=CURRENT_TIMESTAMP,UpdatedBy='" + EscapeSql(employee.UpdatedBy) + "' where Id=" + employee.Id + "";
+            var updatequery = "update Employee set EmployeeCode='" + EscapeSql(employee.EmployeeCode) + "',FirstName='" + EscapeSql(employee.FirstName) + "',LastName='" + EscapeSql(employee.LastName) + "',Email='" + EscapeSql(employee.Email) + "',Mobile='" + EscapeSql(employee.Mobile) + "',DateOfBirth=" + employee.DateOfBirth.DateTimeToUnixSeconds() + ",DateOfJoining=" + employee.DateOfJoining.DateTimeToUnixSeconds() + ",Department='" + EscapeSql(employee.Department) + "',Position='" + EscapeSql(employee.Position) + "',Salary=" + employee.Salary.ToString(CultureInfo.InvariantCulture) + ",Address='" + EscapeSql(employee.Address) + "',IsActive=" + employee.IsActive + ",ReleaseDate=" + employee.ReleaseDate.DateTimeToUnixSeconds() + ",City='" + EscapeSql(employee.City) + "',LastUpdatedDate=CURRENT_TIMESTAMP,UpdatedBy='" + EscapeSql(employee.UpdatedBy) + "' where Id=" + employee.Id + "";
 
             return _sqlLiteHelper.ExecuteInsertUpdateDeleteQuery(updatequery, null);
 
@@ -86,8 +87,7 @@ namespace GalneRo.Services
             }
             catch (Exception ex)
             {
-
-
+                throw;
             }
             finally
             {
@@ -138,8 +138,7 @@ namespace GalneRo.Services
             }
             catch (Exception ex)
             {
-
-
+                throw;
             }
             finally
             {
