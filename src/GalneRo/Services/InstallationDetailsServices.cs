@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System;
 using System.Linq;
+using System.Globalization;
 using System.Text;
 using GalneRo.Models;
 using ExpanceTracker.Utility;
@@ -37,10 +38,10 @@ namespace GalneRo.Services
                  + "," + installationDetails.SupplierId.ToString()
                  
                  + ",'" + EscapeSqlText(installationDetails.TypeOfSale) + "'"+
-                  "," +installationDetails.RenewalOrSaleAmount.ToString()+
+                  "," +installationDetails.RenewalOrSaleAmount.ToString(CultureInfo.InvariantCulture)+
                         ",'" + EscapeSqlText(installationDetails.SalePaymentStatus) + "'"
         + ",'" + EscapeSqlText(installationDetails.Notes) + "'" + "," + ExtentionMethods.DateTimeToUnixSeconds(installationDetails.InstallationDate).ToString() + "," + ExtentionMethods.DateTimeToUnixSeconds(installationDetails.ExpiryDate).ToString()
-                + "," + installationDetails.InstalledBy.ToString()   + "," + installationDetails.ReferredBy.ToString()+ ",CURRENT_TIMESTAMP,CURRENT_TIMESTAMP,'" + EscapeSqlText(installationDetails.CreatedBy) + "','" + EscapeSqlText(installationDetails.UpdatedBy) + "'," + installationDetails.InstallationAmount.ToString() + ",'" + EscapeSqlText(installationDetails.InstallationType) + "')";
+                + "," + installationDetails.InstalledBy.ToString()   + "," + installationDetails.ReferredBy.ToString()+ ",CURRENT_TIMESTAMP,CURRENT_TIMESTAMP,'" + EscapeSqlText(installationDetails.CreatedBy) + "','" + EscapeSqlText(installationDetails.UpdatedBy) + "'," + installationDetails.InstallationAmount.ToString(CultureInfo.InvariantCulture) + ",'" + EscapeSqlText(installationDetails.InstallationType) + "')";
 
             int count = _sqlLiteHelper.ExecuteInsertUpdateDeleteQuery(addinstallationDetailsQuery);
 
@@ -64,10 +65,10 @@ namespace GalneRo.Services
                   + ",SupplierBussinesName='" + EscapeSqlText(installationDetails.SupplierBussinesName) + "'"
                  + ",SupplierId=" + installationDetails.SupplierId.ToString()
                  + ",TypeOfSale='" + EscapeSqlText(installationDetails.TypeOfSale) + "'" +
-                 ",RenewalOrSaleAmount=" + installationDetails.RenewalOrSaleAmount.ToString()                
+                 ",RenewalOrSaleAmount=" + installationDetails.RenewalOrSaleAmount.ToString(CultureInfo.InvariantCulture)                
                         + ",SalePaymentStatus='" + EscapeSqlText(installationDetails.SalePaymentStatus) + "'"
         + ",Notes='" + EscapeSqlText(installationDetails.Notes) + "'" + ",InstallationDate=" + ExtentionMethods.DateTimeToUnixSeconds(installationDetails.InstallationDate).ToString() + ",ExpiryDate=" + ExtentionMethods.DateTimeToUnixSeconds(installationDetails.ExpiryDate).ToString()
-        +",LastUpdatedDate=CURRENT_TIMESTAMP,UpdatedBy='" + EscapeSqlText(installationDetails.UpdatedBy) + "',InstallationAmount='" + installationDetails.InstallationAmount.ToString() + "',InstallationType='" + EscapeSqlText(installationDetails.InstallationType) + "' where Id=" + installationDetails.Id.ToString() + "";
+        +",LastUpdatedDate=CURRENT_TIMESTAMP,UpdatedBy='" + EscapeSqlText(installationDetails.UpdatedBy) + "',InstallationAmount='" + installationDetails.InstallationAmount.ToString(CultureInfo.InvariantCulture) + "',InstallationType='" + EscapeSqlText(installationDetails.InstallationType) + "' where Id=" + installationDetails.Id.ToString() + "";
 
             int count = _sqlLiteHelper.ExecuteInsertUpdateDeleteQuery(updateinstallationDetailsQuery);
 
@@ -78,7 +79,7 @@ namespace GalneRo.Services
         {
             string updateinstallationDetailsQuery = string.Empty;
             updateinstallationDetailsQuery = "update InstallationDetails set TypeOfSale='" + EscapeSqlText(TypeOfSale) + "'" +
-                 ",RenewalOrSaleAmount=" + RenewalOrSaleAmount.ToString()
+                 ",RenewalOrSaleAmount=" + RenewalOrSaleAmount.ToString(CultureInfo.InvariantCulture)
                         + ",SalePaymentStatus='" + EscapeSqlText(SalePaymentStatus) + "'"
         + ",Notes='" + EscapeSqlText(Notes) + "'" + ",InstallationDate=" + ExtentionMethods.DateTimeToUnixSeconds(startDate).ToString() + ",ExpiryDate=" + ExtentionMethods.DateTimeToUnixSeconds(ExpireDate).ToString()
         + ",LastUpdatedDate=CURRENT_TIMESTAMP,UpdatedBy='" + EscapeSqlText(UpdatedBy) + "' where Id=" + Id.ToString() + "";
