@@ -166,7 +166,7 @@ namespace GalneRo.Services
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             finally
             {
