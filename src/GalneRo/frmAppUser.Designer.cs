@@ -194,7 +194,7 @@ partial class frmAppUser
                 return;
             }
 
-            if (userIdExist != null || (appconfigSetting != null &
+            if (userIdExist != null || (appconfigSetting != null &&
                                         appconfigSetting.Count > 0 &&
                                         appconfigSetting[0].UserId.ToLower() == txtUserId.Text.ToLower()))
             {
