@@ -175,6 +175,7 @@ namespace GalneRo
             clearForm();
             _isEditEmployee = false;
             btnAdd.Text = "Add";
+            LoadPermission();
         }
 
         private void grdEmployeeList_CellContentClick(object sender, DataGridViewCellEventArgs e)
