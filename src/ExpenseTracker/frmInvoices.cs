@@ -630,22 +630,29 @@ namespace ExpenseTracker
         private void CalculatePriceOnChange()
         {
             float totalAmt = 0f;
-            // Nothing is shown until both price and quantity have text. Any text present must
-            // parse as a number.
+            // Nothing is shown until both price and quantity have text, and nothing changes while
+            // a box holds text that is not a number.
             if (txtQuantity.Text.Trim().Length > 0 && txtPrice.Text.Trim().Length > 0)
             {
-                var subTotal = float.Parse(txtPrice.Text) * float.Parse(txtQuantity.Text);
+                float price, quantity, discount = 0, gst = 0;
+                if (!float.TryParse(txtPrice.Text, out price) || !float.TryParse(txtQuantity.Text, out quantity)
+                    || (txtDiscount.Text.Trim().Length > 0 && !float.TryParse(txtDiscount.Text, out discount))
+                    || (txtGst.Text.Trim().Length > 0 && !float.TryParse(txtGst.Text, out gst)))
+                {
+                    return;
+                }
+                var subTotal = price * quantity;
                 // A discount of empty or "0" is skipped. "Fixed" subtracts the amount, and
                 // "Percentage" subtracts that share of the subtotal.
                 if (txtDiscount.Text.Trim().Length > 0 && txtDiscount.Text.Trim()!="0")
                 {
                     if (cmboDiscountType.Text == "Fixed")
                     {
-                        totalAmt = subTotal - float.Parse(txtDiscount.Text);
+                        totalAmt = subTotal - discount;
                     }
                     else if (cmboDiscountType.Text == "Percentage")
                     {
-                        var discountPrice = (subTotal * float.Parse(txtDiscount.Text)) / 100;
+                        var discountPrice = (subTotal * discount) / 100;
                         totalAmt = subTotal - discountPrice;
                     }
                 }
@@ -659,7 +666,7 @@ namespace ExpenseTracker
                 // total.
                 if (txtGst.Text.Trim().Length > 0 && txtGst.Text.Trim() != "0")
                 {
-                    totalGST = (totalAmt * float.Parse(txtGst.Text)) / 100;
+                    totalGST = (totalAmt * gst) / 100;
                     totalWithGSt = totalAmt +totalGST;                    
                 }
                 else
@@ -1310,12 +1317,11 @@ namespace ExpenseTracker
                     grandTotalAmount = grandtotal.Amount;
                 }
             }
-            // Status rules: paid equal to the Grand Total gives "Paid", zero gives "Unpaid", and
-            // anything in between gives "Partial Paid". The equality is checked first, so a zero
-            // total with zero paid counts as "Paid". A paid amount above the total leaves the
-            // status empty.
+            // Status rules: paid at or above the Grand Total gives "Paid", zero gives "Unpaid",
+            // and anything in between gives "Partial Paid". This is checked first, so a zero total
+            // with zero paid counts as "Paid".
             string paymentStatus = "";
-            if (grandTotalAmount == paidAmount) 
+            if (paidAmount >= grandTotalAmount) 
             {
                 paymentStatus = "Paid";
             }
@@ -1431,8 +1437,8 @@ namespace ExpenseTracker
                     // invoice date's financial year. Lines and summary rows below are attached to
                     // that Id; the payment, like all payments, to the type and number.
                     var invoiceData = _invoiceService.getLastInvoice(cmboType.Text, _invoiceService.GetCurrentFinacialYear(invoice.InvoiceDate));
-                    // A payment record is written whenever the status is not "Unpaid". That
-                    // includes "Paid", "Partial Paid" and the empty status left by an overpayment.
+                    // A payment record is written whenever the status is not "Unpaid", that is
+                    // for "Paid" and "Partial Paid".
                     if (invoice.PaymentStatus != "Unpaid")
                     {
                         InvoicePayment p = new InvoicePayment()
@@ -1545,6 +1551,11 @@ namespace ExpenseTracker
                                 });
                             }
                         }
+                        // What is saved now is the base of the next save from this window, so
+                        // nothing is posted twice.
+                        _existingInvoiceItem.AddRange(_newInvoiceItemAdded);
+                        _removedInvoiceItem.Clear();
+                        _newInvoiceItemAdded.Clear();
                     }
                     else
                     {
