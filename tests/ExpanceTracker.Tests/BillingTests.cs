@@ -285,7 +285,7 @@ namespace ExpanceTracker.Tests
                 {
                     cancel.Find<TextBox>("txtCancelReason").Text = "Wrong customer";
                     cancel.Find<Button>("btnCancel").PerformClick();
-                    cancel.Find<Button>("btnClose").PerformClick();
+                    Assert.False(cancel.Visible);
                 }));
                 grid.ClickCell("grdColCancelInvoice", Row(grid, 1));
                 Assert.True(Saved(InvoiceType.Invoice, 1).IsCanceled);
@@ -422,10 +422,11 @@ namespace ExpanceTracker.Tests
                     lines.ClickCell("GrdColDelete", 0);
                     AddLine((frmInvoices)edit, "Product", "1");
                     edit.Find<Button>("btnPrint").PerformClick();
+                    edit.Find<Button>("btnPrint").PerformClick();
                     edit.Close();
                 }));
                 list.Find<DataGridView>("grdInvoiceList").ClickCell("grdColbtnEdit", 0);
-                Assert.Equal(new[] { "Inventry not Available ", "Invoice Saved Successfully", "Invoice Updated Successfully" }, Ui.Messages);
+                Assert.Equal(new[] { "Inventry not Available ", "Invoice Saved Successfully", "Invoice Updated Successfully", "Invoice Updated Successfully" }, Ui.Messages);
                 Assert.Equal(9, Stock());
                 Assert.Equal(new[] { "Inventory Added", "Invoice Sale", "Sale Reverse", "Invoice Sale" },
                     new ProductInventryService().getProductInvetory().OrderBy(x => x.Id).Select(x => x.StockOutStatus));
@@ -469,7 +470,7 @@ namespace ExpanceTracker.Tests
                 var grid = list.Find<DataGridView>("grdInvoiceList");
                 Ui.Answer((Action<Form>)(form =>
                 {
-                    foreach (var amount in new[] { "abc", "2400.5" })
+                    foreach (var amount in new[] { "abc", "-100", "2400.5" })
                     {
                         form.Find<TextBox>("txtInvoicePaymentAmount").Text = amount;
                         form.Find<Button>("btnAddPayment").PerformClick();
@@ -486,7 +487,7 @@ namespace ExpanceTracker.Tests
                 }));
                 grid.ClickCell("grdColAddDuePayment", Row(grid, 2));
 
-                Assert.Equal(new[] { "Enter valid Amount", "Entered amount is greater than total due amount  " }, Ui.Messages.Skip(2));
+                Assert.Equal(new[] { "Enter valid Amount", "Enter valid Amount", "Entered amount is greater than total due amount  " }, Ui.Messages.Skip(2));
                 Assert.Single(new InvoicePaymentService().getInvoicePayments(InvoiceType.Invoice, 1));
                 Assert.False(enabled);
             });

@@ -144,6 +144,13 @@ namespace ExpanceTracker.Tests
                 Assert.Equal(new[] { "Invalid Customer mobile no ", "Mobile is already Exists", "Enter Valid GST Number ", "Enter valid PIN Code ", "Enter Valid email ",
                     "Record Updated Successfully", "Mobile is already Exists" }, Ui.Messages);
                 Assert.Equal(new[] { "9876500002", "9876500001" }, new CustomerOrSupplierService().GetCustomerOrSupplier().Select(c => c.Mobile));
+
+                // Cancel leaves edit mode: a new entry is not written over the record left.
+                grid.ClickCell("GrdColEdit", grid.RowWith("DGGrdvName", "Ben"));
+                form.Find<Button>("btnCancel").PerformClick();
+                form.Fill(good);
+                form.Find<Button>("btnUpdate").PerformClick();
+                Assert.Equal(new[] { "Ben", "Asha" }, new CustomerOrSupplierService().GetCustomerOrSupplier().Select(c => c.Name));
             });
         }
 
