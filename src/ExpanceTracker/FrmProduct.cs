@@ -443,7 +443,7 @@ namespace ExpanceTracker
             if (cmboCategorySearch.SelectedIndex == 0)
             { 
             // With "--All--" selected, the name is searched across all categories. Clearing the
-            // box shows every product, even while a category is selected.
+            // box shows the products of the selected category.
             if (txtSearchByProductName.Text.Length > 0)
                 { grdProductList.DataSource = _productService.SearchByProductKeyValue("ProductName", txtSearchByProductName.Text.ToString(), true); }
             else
@@ -459,7 +459,7 @@ namespace ExpanceTracker
                     grdProductList.DataSource = _productService.SearchBySqlFilter(" CategoryName='" + cmboCategorySearch.SelectedItem.ToString().Replace("'", "''") + "' and ProductName like '%" + txtSearchByProductName.Text.Replace("'", "''") + "%' order by CreatedDate desc");
                 }
                 else
-                    grdProductList.DataSource = _productService.GetProducts();
+                    cmboCategorySearch_SelectedIndexChanged(sender, e);
             }
             lblCount.Text = "Total Record "+ grdProductList.RowCount.ToString();
         }
@@ -487,7 +487,7 @@ namespace ExpanceTracker
                     grdProductList.DataSource = _productService.SearchBySqlFilter(" CategoryName='" + cmboCategorySearch.SelectedItem.ToString().Replace("'", "''") + "' and ProductCode like '%" + txtSearchByCode.Text.Replace("'", "''") + "%' order by CreatedDate desc");
                 }
                 else
-                    grdProductList.DataSource = _productService.GetProducts();
+                    cmboCategorySearch_SelectedIndexChanged(sender, e);
             }
             lblCount.Text = "Total Record "+ grdProductList.RowCount.ToString();
         }
@@ -499,8 +499,18 @@ namespace ExpanceTracker
         /// <param name="e">The event arguments.</param>
         private void cmboCategorySearch_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Index 0 is "--All--" and -1 means no selection; both show every product. Text in the
-            // search boxes is not reapplied.
+            // Index 0 is "--All--" and -1 means no selection; both show every product. A name or
+            // code still in its search box is searched again within the new category.
+            if (txtSearchByProductName.Text.Length > 0)
+            {
+                txtSearchByProductName_TextChanged(sender, e);
+                return;
+            }
+            if (txtSearchByCode.Text.Length > 0)
+            {
+                txtSearchByCode_TextChanged(sender, e);
+                return;
+            }
             if (cmboCategorySearch.Items.Count > 0 && cmboCategorySearch.SelectedIndex > 0)
             { 
                 grdProductList.DataSource = _productService.SearchByProductKeyValue("CategoryName", cmboCategorySearch.SelectedItem.ToString(), false);

@@ -354,7 +354,7 @@ namespace ExpanceTracker
         {
             // Index 0 searches across all types through the key/value search. Any other index
             // combines type and name in one criteria fragment. Blank or whitespace-only text
-            // reloads the full list, even when a type is selected.
+            // reloads the list of the selected type.
             if (cmbFilter.SelectedIndex == 0)
             {
                 if (txtSearchName.Text.Trim().Length == 0)
@@ -370,7 +370,7 @@ namespace ExpanceTracker
             {
                 if (txtSearchName.Text.Trim().Length == 0)
                 {
-                    grdCustomerOrSupplierList.DataSource = customerOrSupplierService.GetCustomerOrSupplier();
+                    cmbFilter_SelectedIndexChanged(sender, e);
                 }
                 else
                 {
@@ -400,7 +400,7 @@ namespace ExpanceTracker
             {
                 if (txtSearchMobile.Text.Trim().Length == 0)
                 {
-                    grdCustomerOrSupplierList.DataSource = customerOrSupplierService.GetCustomerOrSupplier();
+                    cmbFilter_SelectedIndexChanged(sender, e);
                 }
                 else
                 {
@@ -519,7 +519,17 @@ namespace ExpanceTracker
 
         private void cmbFilter_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Only the type is applied here; the name and mobile search boxes are not reapplied.
+            // A name or mobile still in its search box is searched again within the new type.
+            if (txtSearchName.Text.Trim().Length > 0)
+            {
+                txtSearchName_TextChanged(sender, e);
+                return;
+            }
+            if (txtSearchMobile.Text.Trim().Length > 0)
+            {
+                txtSearchMobile_TextChanged(sender, e);
+                return;
+            }
             if (cmbFilter.SelectedIndex == 0)
             {
                 grdCustomerOrSupplierList.DataSource = customerOrSupplierService.GetCustomerOrSupplier();

@@ -289,6 +289,11 @@ namespace ExpenseTracker
 
         private void cmboExpenceFilterCategory_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (txtSearchName.Text.Length > 0)
+            {
+                txtSearchName_TextChanged(sender, e);
+                return;
+            }
             // Index 0 is " --All-- ", so the full list is shown.
             if (cmboExpenceFilterCategory.SelectedIndex == 0)
             {

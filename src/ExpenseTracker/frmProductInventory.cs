@@ -182,6 +182,16 @@ namespace ExpenseTracker
 
         private void cmboProductCategory_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (txtSearchProduct.Text.Trim().Length > 0)
+            {
+                txtSearchProduct_TextChanged(sender, e);
+                return;
+            }
+            if (txtProductCode.Text.Trim().Length > 0)
+            {
+                txtProductCode_TextChanged(sender, e);
+                return;
+            }
             if (cmboProductCategory.SelectedIndex == 0)
             {
                 grdProductList.DataSource = _productInventryService.getProductInvetoryCurrentStock();
@@ -212,7 +222,7 @@ namespace ExpenseTracker
             }
             else
             {
-                grdProductList.DataSource = _productInventryService.getProductInvetoryCurrentStock();
+                cmboProductCategory_SelectedIndexChanged(sender, e);
             }
 
             lblCount.Text = "Total Record " + grdProductList.RowCount;
@@ -237,7 +247,7 @@ namespace ExpenseTracker
             }
             else
             {
-                grdProductList.DataSource = _productInventryService.getProductInvetoryCurrentStock();
+                cmboProductCategory_SelectedIndexChanged(sender, e);
             }
 
             lblCount.Text = "Total Record " + grdProductList.RowCount;

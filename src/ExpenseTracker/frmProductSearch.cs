@@ -60,6 +60,16 @@ namespace ExpenseTracker
 
         private void cmboCategorySearch_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (txtSearchByProductName.Text.Length > 0)
+            {
+                txtSearchByProductName_TextChanged(sender, e);
+                return;
+            }
+            if (txtSearchByCode.Text.Length > 0)
+            {
+                txtSearchByCode_TextChanged(sender, e);
+                return;
+            }
             if (cmboCategorySearch.Items.Count > 0 && cmboCategorySearch.SelectedIndex > 0)
             {
                 grdProductList.DataSource = _productService.SearchByProductKeyValue("CategoryName", cmboCategorySearch.SelectedItem.ToString(), false);                    
