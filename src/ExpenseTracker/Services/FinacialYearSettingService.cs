@@ -49,6 +49,7 @@ namespace ExpenseTracker.Services
             }
             catch (Exception ex)
             {
+                throw;
             }
             finally
             {

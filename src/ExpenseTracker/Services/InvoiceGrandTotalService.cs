@@ -67,6 +67,7 @@ namespace ExpenseTracker.Services
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {
@@ -108,6 +109,7 @@ namespace ExpenseTracker.Services
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {

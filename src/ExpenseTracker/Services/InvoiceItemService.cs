@@ -78,6 +78,7 @@ namespace ExpenseTracker.Services
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {
@@ -129,6 +130,7 @@ namespace ExpenseTracker.Services
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {

@@ -100,6 +100,7 @@ namespace ExpenseTracker.Services
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
@@ -145,6 +146,7 @@ namespace ExpenseTracker.Services
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {

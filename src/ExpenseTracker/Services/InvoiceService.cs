@@ -104,6 +104,7 @@ namespace ExpenseTracker.Services
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {
@@ -211,6 +212,7 @@ namespace ExpenseTracker.Services
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {
@@ -298,6 +300,7 @@ namespace ExpenseTracker.Services
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {

@@ -86,6 +86,7 @@ namespace ExpenseTracker.Services
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
@@ -127,6 +128,7 @@ namespace ExpenseTracker.Services
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {

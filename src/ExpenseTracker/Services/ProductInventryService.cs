@@ -89,6 +89,7 @@ namespace ExpenseTracker.Services
 
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {
@@ -150,6 +151,7 @@ namespace ExpenseTracker.Services
 
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {
@@ -203,6 +205,7 @@ namespace ExpenseTracker.Services
 
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {
@@ -250,6 +253,7 @@ namespace ExpenseTracker.Services
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {
@@ -304,6 +308,7 @@ namespace ExpenseTracker.Services
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {
@@ -353,6 +358,7 @@ namespace ExpenseTracker.Services
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {

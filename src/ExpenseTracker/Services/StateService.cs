@@ -48,7 +48,7 @@ namespace ExpenseTracker.Services
                 }
                 catch (Exception)
                 {
-
+                    throw;
                 }
                 finally
                 {

@@ -139,7 +139,7 @@ namespace GalneRo.Services
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             finally
             {
                 con.Close();
@@ -181,7 +181,7 @@ namespace GalneRo.Services
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             finally
             {
                 con.Close();
@@ -223,7 +223,7 @@ namespace GalneRo.Services
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             finally
             {
                 con.Close();

@@ -79,7 +79,7 @@ namespace GalneRo.Services
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             finally
             {
                 con.Close();
@@ -118,7 +118,7 @@ namespace GalneRo.Services
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             finally
             {
                 con.Close();
@@ -158,7 +158,7 @@ namespace GalneRo.Services
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             finally
             {
                 con.Close();
@@ -197,7 +197,7 @@ namespace GalneRo.Services
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
             finally
             {
                 con.Close();

@@ -82,8 +82,7 @@ namespace GalneRo.Services
                 }
                 catch (Exception)
                 {
-
-
+                    throw;
                 }
                 finally
                 {

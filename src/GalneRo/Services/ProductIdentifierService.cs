@@ -81,7 +81,7 @@ namespace GalneRo.Services
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             finally
             {
@@ -124,7 +124,7 @@ namespace GalneRo.Services
             }
             catch (Exception ex)
             {
-
+                throw;
             }
             finally
             {
