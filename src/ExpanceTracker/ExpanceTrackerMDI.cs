@@ -68,20 +68,20 @@ namespace ExpanceTracker
         private void productCategoryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AppCommand.StartApp(true);
-            var frmtest = new frmProductCategory();
-            frmtest.MdiParent = this;
-            this.openInCenter(frmtest);
-            frmtest.Show();
+            var frmProductCategory = new frmProductCategory();
+            frmProductCategory.MdiParent = this;
+            this.openInCenter(frmProductCategory);
+            frmProductCategory.Show();
             AppCommand.StartApp(false);
         }
 
         private void productDetailsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AppCommand.StartApp(true);
-            var frmtest = new FrmProduct();
-            frmtest.MdiParent = this;
-            this.openInCenter(frmtest);
-            frmtest.Show();
+            var frmProduct = new FrmProduct();
+            frmProduct.MdiParent = this;
+            this.openInCenter(frmProduct);
+            frmProduct.Show();
             AppCommand.StartApp(false);
         }
 
