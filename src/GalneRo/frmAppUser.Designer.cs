@@ -59,11 +59,11 @@ partial class frmAppUser
 
     private List<AppAccess> LoadAppAccess()
     {
-        var oldD = _appUserAccessService.getAllAppAccessList();
-        List<AppAccess> nD = [];
-        foreach (var v in oldD)
+        var storedAccesses = _appUserAccessService.getAllAppAccessList();
+        List<AppAccess> appAccesses = [];
+        foreach (var v in storedAccesses)
         {
-            nD.Add(new AppAccess
+            appAccesses.Add(new AppAccess
             {
                 MainMenu = v.MainMenu,
                 SubMenu = v.SubMenu,
@@ -74,7 +74,7 @@ partial class frmAppUser
             });
         }
 
-        return nD;
+        return appAccesses;
     }
 
     private void BindAppUser()
