@@ -806,8 +806,8 @@ namespace GalneRo
 
 
         /// <summary>
-        /// Copies the bundled template, using the same path as the import check. File.Copy without
-        /// overwrite throws if the target file exists.
+        /// Copies the bundled template, using the same path as the import check. A file already at
+        /// the chosen path is replaced, as the save dialog's overwrite prompt has confirmed.
         /// </summary>
         private void btnDownloadSample_Click(object sender, EventArgs e)
         {
@@ -820,7 +820,7 @@ namespace GalneRo
             saveFileDialog.RestoreDirectory = true;
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Template", "AMC.xlsx"), saveFileDialog.FileName);
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Template", "AMC.xlsx"), saveFileDialog.FileName, true);
             }
         }
 
@@ -835,13 +835,15 @@ namespace GalneRo
 
         /// <summary>
         /// Due equals total minus paid, with blank text read as 0. For example, 1000 and 250 give
-        /// 750, and 500 and 600 give -100. Text float.Parse cannot read throws from this handler.
+        /// 750, and 500 and 600 give -100. Text that is not a number leaves the due amount as it is.
         /// </summary>
         private void txtPaidAmount_TextChanged(object sender, EventArgs e)
         {
-            float total = float.Parse(string.IsNullOrWhiteSpace(txtTotalAmount.Text) ? "0" : txtTotalAmount.Text);
-            float advancedpaid = float.Parse(string.IsNullOrWhiteSpace(txtPaidAmount.Text) ? "0" : txtPaidAmount.Text);
-            txtDueAmount.Text = (total - advancedpaid).ToString();
+            float total, advancedpaid;
+            if (float.TryParse(string.IsNullOrWhiteSpace(txtTotalAmount.Text) ? "0" : txtTotalAmount.Text, out total) && float.TryParse(string.IsNullOrWhiteSpace(txtPaidAmount.Text) ? "0" : txtPaidAmount.Text, out advancedpaid))
+            {
+                txtDueAmount.Text = (total - advancedpaid).ToString();
+            }
         }
 
         /// <summary>
@@ -850,9 +852,11 @@ namespace GalneRo
         /// </summary>
         private void txtTotalAmount_TextChanged(object sender, EventArgs e)
         {
-            float total = float.Parse(string.IsNullOrWhiteSpace(txtTotalAmount.Text) ? "0" : txtTotalAmount.Text);
-            float advancedpaid = float.Parse(string.IsNullOrWhiteSpace(txtPaidAmount.Text) ? "0" : txtPaidAmount.Text);
-            txtDueAmount.Text = (total - advancedpaid).ToString();
+            float total, advancedpaid;
+            if (float.TryParse(string.IsNullOrWhiteSpace(txtTotalAmount.Text) ? "0" : txtTotalAmount.Text, out total) && float.TryParse(string.IsNullOrWhiteSpace(txtPaidAmount.Text) ? "0" : txtPaidAmount.Text, out advancedpaid))
+            {
+                txtDueAmount.Text = (total - advancedpaid).ToString();
+            }
         }
     }
 }

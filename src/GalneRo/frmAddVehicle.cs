@@ -575,7 +575,8 @@ namespace GalneRo
         }
         /// <summary>
         /// Copies the bundled template from Data\Template beside the program.
-        /// File.Copy without overwrite throws if the chosen file already exists.
+        /// A file already at the chosen path is replaced, as the save dialog's overwrite prompt has
+        /// confirmed.
         /// </summary>
         private void btnDownloadSample_Click(object sender, EventArgs e)
         {
@@ -588,7 +589,7 @@ namespace GalneRo
             savefile.RestoreDirectory = true;
             if (savefile.ShowDialog() == DialogResult.OK)
             {
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Template", "Vehicle.xlsx"), savefile.FileName);
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Template", "Vehicle.xlsx"), savefile.FileName, true);
             }
         }
         /// <summary>

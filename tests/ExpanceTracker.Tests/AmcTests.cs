@@ -89,6 +89,7 @@ namespace ExpanceTracker.Tests
                     add.Find<DateTimePicker>("dtpStartDate").Value = new DateTime(2025, 1, 10);
                     add.Find<DateTimePicker>("dtpExpiryDate").Value = new DateTime(2024, 1, 10);
                     add.Find<TextBox>("txtTotalAmount").Text = "1000";
+                    add.Find<TextBox>("txtPaidAmount").Text = "-";
                     add.Find<TextBox>("txtPaidAmount").Text = "250";
                     add.Find<Button>("btnReminder").PerformClick();
                     add.Find<DateTimePicker>("dtpExpiryDate").Value = new DateTime(2026, 1, 9);
@@ -190,6 +191,7 @@ namespace ExpanceTracker.Tests
                 string uploadMessage = null;
                 Ui.Answer((Action<Form>)(add =>
                 {
+                    File.WriteAllText(sample, "");
                     Ui.Answer(sample);
                     add.Find<Button>("btnDownloadSample").PerformClick();
                     using (var workbook = new XLWorkbook(sample))
@@ -229,7 +231,7 @@ namespace ExpanceTracker.Tests
                     Assert.True(workbook.Worksheet(1).Row(3).IsEmpty());
                 }
                 Assert.Equal(new[] { "ProductName", "CustomerName", "CustomerMobile", "ReminderType", "SerialCode", "Notes", "RenwalOrExpiryStartDate", "RenwalOrExpiryEndDate" }, ExcelHelper.getAllColumn(sample));
-                Assert.Equal(new[] { "Invaid valid. Please upload valid excel file" }, Ui.Messages);
+                Assert.Equal(new[] { "\"" + sample + "\" already exists. Do you want to overwrite it?", "Invaid valid. Please upload valid excel file" }, Ui.Messages);
                 Assert.Equal(2, new ReminderDetailsServices().GetAllReminderDetails().Count);
             });
         }

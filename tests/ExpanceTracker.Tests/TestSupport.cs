@@ -136,8 +136,10 @@ namespace ExpanceTracker.Tests
                     if (owner is FileDialog && path != null)
                     {
                         // Mono's file dialog takes the name from its box when its Open/Save button is clicked.
+                        // Clicked after this tick, so the timer answers the prompt to replace a file.
                         owner.Get<ComboBox>("fileNameComboBox").Text = path;
-                        owner.Get<Button>("openSaveButton").PerformClick();
+                        var button = owner.Get<Button>("openSaveButton");
+                        form.BeginInvoke((Action)(() => button.PerformClick()));
                     }
                     else
                     {

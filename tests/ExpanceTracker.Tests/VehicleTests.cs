@@ -259,6 +259,7 @@ namespace ExpanceTracker.Tests
                     Assert.Equal(new[] { "Bulk upload is not allowed in trial version. Please activate it " }, Ui.Messages);
 
                     var sample = App.NewFile(".xlsx");
+                    File.WriteAllText(sample, "");
                     Ui.Answer(sample);
                     form.Find<Button>("btnDownloadSample").PerformClick();
                     var columns = typeof(InstallationDetailsUpload).GetProperties().Select(p => p.Name).Except(new[] { "error", "iserror" });
